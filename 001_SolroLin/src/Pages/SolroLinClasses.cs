@@ -1,0 +1,75 @@
+namespace SolroLin.Pages {
+    
+
+    /// <summary>
+    /// DeveloperGeneral
+    /// </summary>
+    public sealed partial class DeveloperGeneral : global::Microsoft.UI.Xaml.Controls.Page
+    {
+        private SolroLin.ViewModels.DeveloperGeneralViewModel _developerGeneralViewModel;
+
+        public DeveloperGeneral()
+        {
+            this.InitializeComponent();
+            // The null-forgiving operator assumes the view model is registered in the default
+            // container.
+            _developerGeneralViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<SolroLin.ViewModels.DeveloperGeneralViewModel>()!;
+        }
+
+        internal void OnDeveloperModeToggled(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        {
+            // Receives the switch's new IsOn state, which the two-way binding also writes back to
+            // IsDeveloperOn.
+            _developerGeneralViewModel.ToggleDeveloperMode(((Microsoft.UI.Xaml.Controls.ToggleSwitch)sender).IsOn);
+        }
+    };
+}
+
+namespace SolroLin.Pages {
+    
+
+    /// <summary>
+    /// DeveloperLix
+    /// </summary>
+    public sealed partial class DeveloperLix : global::Microsoft.UI.Xaml.Controls.Page
+    {
+        private SolroLin.ViewModels.DeveloperLixViewModel _developerLixViewModel;
+        private SolroLin.ViewModels.DeveloperGeneralViewModel _developerGeneralViewModel;
+
+        public DeveloperLix()
+        {
+            this.InitializeComponent();
+            _developerLixViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<SolroLin.ViewModels.DeveloperLixViewModel>()!;
+            _developerGeneralViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<SolroLin.ViewModels.DeveloperGeneralViewModel>()!;
+            // The handler is attached to a static event, so it runs for every page instance
+            // created and stays subscribed after the page is gone.
+            SolroLin.ViewModels.DeveloperLixViewModel.IsGuestModeChanged += (sender, isGuestMode) =>
+            {
+                this.myDataGrid.ItemsSource = null;
+                _developerLixViewModel.UpdateTreatments();
+                this.myDataGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
+            };
+            _developerLixViewModel.UpdateTreatments();
+        }
+
+        public void ResetButton_Click()
+        {
+            this.myDataGrid.ItemsSource = null;
+            _developerLixViewModel.ResetButton_Click();
+            this.myDataGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
+        }
+        public void SaveButton_Click()
+        {
+            // The Save button is enabled only while IsDeveloperOn is true.
+            _developerLixViewModel.SaveButton_Click();
+        }
+
+
+        internal void OnDeveloperModeToggled(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        {
+            // Passes the guest-mode switch state; the view model may raise IsGuestModeChanged,
+            // which reloads the grid.
+            _developerLixViewModel.ToggleGuestMode(((Microsoft.UI.Xaml.Controls.ToggleSwitch)sender).IsOn);
+        }
+    };
+}

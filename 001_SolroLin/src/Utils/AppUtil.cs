@@ -1,0 +1,121 @@
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
+using Windows.ApplicationModel.Resources.Core;
+using Microsoft.Windows.AppNotifications.Builder;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using System.Diagnostics.Contracts;
+using Windows.System.Profile;
+using Microsoft.Windows.AppNotifications;
+
+namespace SolroLin.Utils;
+
+/// <summary>
+/// Static helpers; all members are static.
+/// </summary>
+public class AppUtil
+{
+    // Opens the uri in the current user's default web browser
+    public static void OpenUriInDefaultBrowser(Uri uri)
+    {
+        // An empty path is returned when no association can be read, and Process.Start then
+        // receives an empty file name.
+        var defaultBrowserPath = GetDefaultBrowserPath();
+        System.Diagnostics.Process.Start(defaultBrowserPath, uri.ToString());
+    }
+    private static string GetDefaultBrowserPath()
+    {
+        string urlAssociation = @"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\Shell\Associations\URLAssociations\https\UserChoice";
+        string browserPathKey = @"HKEY_CLASSES_ROOT\$BROWSER$\shell\open\command";
+
+        // Read the default browser ProgId from userChoiceKey
+        string defaultBrowserPath = string.Empty;
+        // ProgId of the user's chosen https handler; the empty default covers a missing key.
+        var progId = Registry.GetValue(urlAssociation, "ProgId", string.Empty) as string;
+
+        // If path is not empty
+        if (!string.IsNullOrEmpty(progId))
+        {
+            // Read the default browser path from HK CLASSES ROOT
+            // e.g @"HKEY_CLASSES_ROOT\ChromeHTML\shell\open\command"
+            var path = (Registry.GetValue(browserPathKey.Replace("$BROWSER$", progId), null, null) as string)!;
+
+            // If path is not empty
+            if (!string.IsNullOrEmpty(path))
+            {
+                // Example Path: "C:\Program Files\Google\Chrome\Application\chrome.exe" -- "%1"
+
+                // Locating path seperator position inside value string.
+                var separator = path.IndexOf('\"') + 1;
+
+                // path = "C:\Program Files\Google\Chrome\Application\chrome.exe" -- "%1"
+                // separator = 1
+
+                var endSeparator = path.IndexOf('\"', separator);
+
+                // path = "C:\Program Files\Google\Chrome\Application\chrome.exe" -- "%1"
+                // separator = 1
+                // endSeparator = 54
+
+                if (separator > 0 && endSeparator > separator)
+                {
+                    // Takes path from 1st char to last char that we have calculated by subtracting last - first
+                    defaultBrowserPath = path.Substring(separator, endSeparator - separator);
+                }
+            }
+        }
+
+        return defaultBrowserPath;
+    }
+    /// <summary>
+    /// Returns whether the shown notification got a nonzero Id. Clicking it carries
+    /// action=ToastClick.
+    /// </summary>
+    public static bool SendToast(string notificationText)
+    {
+        var builder = new AppNotificationBuilder()
+                        .AddArgument("action", "ToastClick")
+                        .AddText(notificationText);
+        var notification = builder.BuildNotification();
+        AppNotificationManager.Default.Show(notification);
+
+        return notification.Id != 0;
+    }
+    public static string GetValueFromResw(string reswFile, string key, string locale)
+    {
+        // Uses an explicit language list, so a lookup for one locale does not depend on the
+        // current app language.
+        var map = ResourceManager.Current.MainResourceMap.GetSubtree(reswFile);
+        var context = new ResourceContext();
+        context.Languages = new List<string>
+        {
+            locale!
+        };
+        return map.GetValue(key, context).ValueAsString;
+    }
+    public static IDictionary<string, string> RetrieveAllFromResw(string fileName)
+    {
+        try
+        {
+            IDictionary<string, string> traces = new Dictionary<string, string>();
+            var resourceMap = ResourceManager.Current.MainResourceMap.GetSubtree(fileName);
+            // View-independent context resolves values with the current application language.
+            var resourceContext = ResourceContext.GetForViewIndependentUse();
+            foreach (var resourceKey in resourceMap)
+            {
+                var resource = resourceMap.GetValue(resourceKey.Key, resourceContext);
+                var value = resource.ValueAsString;
+                // Entries without a string value are skipped.
+                if (value != null)
+                {
+                    traces.Add(resourceKey.Key, value);
+                }
+            }
+            return traces;
+        }
+        catch(Exception)
+        {
+            return new Dictionary<string, string>();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using global::ProtoBuf;
+
+namespace proto.com.solrolin.events
+{
+    /// <summary>
+    /// Message wrapper around one bytes field. The length is not checked here.
+    /// </summary>
+    [ProtoContract]
+    public class fixed_16 : IExtensible
+  {
+    private IExtension __pbn__extensionData;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
+
+    [ProtoMember(1)]
+    public byte[] fixedValue { get; set; }
+  }
+}
