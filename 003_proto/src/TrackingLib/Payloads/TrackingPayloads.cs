@@ -21,7 +21,7 @@ namespace TrackingLib.Payloads
         /// Created once per process, so every event in a run shares one tracking id and a restart
         /// gives a new one.
         /// </summary>
-        public static readonly Guid TrackingId = Guid.NewGuid();
+        public static readonly System.Guid TrackingId = System.Guid.NewGuid();
 
         public enum MessageEventType
         {

@@ -162,7 +162,7 @@ namespace proto.com.solrolin.events.mobile
         public proto.com.solrolin.events.UserRequestHeader requestHeader { get; set; }
 
         [global::ProtoBuf.ProtoMember(3)]
-        public proto.com.solrolin.events.mobile.MobileHeader mobileHeader { get; set; }
+        public proto.com.solrolin.events.MobileHeader mobileHeader { get; set; }
 
         private string __pbn__rawReferrer;
         [global::ProtoBuf.ProtoMember(4)]
@@ -252,7 +252,7 @@ namespace proto.com.solrolin.events.mobile
         public proto.com.solrolin.events.UserRequestHeader requestHeader { get; set; }
 
         [global::ProtoBuf.ProtoMember(3)]
-        public proto.com.solrolin.events.mobile.MobileHeader mobileHeader { get; set; }
+        public proto.com.solrolin.events.MobileHeader mobileHeader { get; set; }
 
         private string __pbn__rawReferer;
         [global::ProtoBuf.ProtoMember(4)]
@@ -380,7 +380,7 @@ namespace proto.com.solrolin.events.messages
         public proto.com.solrolin.events.messages.MessageId messageId { get; set; }
 
         [global::ProtoBuf.ProtoMember(3)]
-        public proto.com.solrolin.events.mobile.MobileHeader mobileHeader { get; set; }
+        public proto.com.solrolin.events.MobileHeader mobileHeader { get; set; }
 
         [global::ProtoBuf.ProtoMember(4)]
         public proto.com.solrolin.events.UserRequestHeader requestHeader { get; set; }
@@ -401,5 +401,25 @@ namespace proto.com.solrolin.events.messages
         [global::ProtoBuf.ProtoMember(8)]
         public proto.com.solrolin.common.NotificationOSSettings notificationOSSettingsV2 { get; set; }
 
+    }
+
+    [global::ProtoBuf.ProtoContract()]
+    public class MessageActionEvent : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::ProtoBuf.ProtoMember(1)]
+        public proto.com.solrolin.events.EventHeader header { get; set; }
+
+        [global::ProtoBuf.ProtoMember(2)]
+        public proto.com.solrolin.events.messages.MessageId messageId { get; set; }
+
+        [global::ProtoBuf.ProtoMember(3)]
+        public proto.com.solrolin.events.MobileHeader mobileHeader { get; set; }
+
+        [global::ProtoBuf.ProtoMember(4)]
+        public proto.com.solrolin.events.UserRequestHeader requestHeader { get; set; }
     }
 }

@@ -10,13 +10,13 @@ namespace proto.com.solrolin.events.lego
   public class LegoWidgetActionEvent : global::ProtoBuf.IExtensible
   {
     [global::ProtoBuf.ProtoMember(1)]
-    public global::proto.com.solrolin.events.common.EventHeader header { get; set; }
+    public global::proto.com.solrolin.events.EventHeader header { get; set; }
 
     [global::ProtoBuf.ProtoMember(2)]
-    public global::proto.com.solrolin.common.UserRequestHeader requestHeader { get; set; }
+    public global::proto.com.solrolin.events.UserRequestHeader requestHeader { get; set; }
 
     [global::ProtoBuf.ProtoMember(3)]
-    public global::proto.com.solrolin.events.common.MobileHeader mobileHeader { get; set; }
+    public global::proto.com.solrolin.events.MobileHeader mobileHeader { get; set; }
 
     [global::ProtoBuf.ProtoMember(4)]
     [global::System.ComponentModel.DefaultValue("")]

@@ -11,16 +11,16 @@ namespace proto.com.solrolin.events.lix
   public class LixTreatmentsEvent : global::ProtoBuf.IExtensible
   {
     [global::ProtoBuf.ProtoMember(1)]
-    public global::proto.com.solrolin.events.common.EventHeader header { get; set; }
+    public global::proto.com.solrolin.events.EventHeader header { get; set; }
 
     [global::ProtoBuf.ProtoMember(2)]
-    public global::proto.com.solrolin.events.common.MobileHeader mobileHeader { get; set; }
+    public global::proto.com.solrolin.events.MobileHeader mobileHeader { get; set; }
 
     [global::ProtoBuf.ProtoMember(3)]
     public UrnsWrapper urns { get; set; }
 
     [global::ProtoBuf.ProtoMember(4)]
-    public global::proto.com.solrolin.common.UserRequestHeader requestHeader { get; set; }
+    public global::proto.com.solrolin.events.UserRequestHeader requestHeader { get; set; }
 
     /// <summary>
     /// Holds fields with tags this class does not declare, so a read then write keeps them instead
