@@ -22,6 +22,7 @@ using Lego;
 using Microsoft.Extensions.DependencyInjection;
 using ShareLib.Services;
 using ShareLib.Interfaces;
+using ShareLib.Utils;
 using Windows.Win32;
 using Windows.Win32.Foundation;
 using Windows.Win32.UI.WindowsAndMessaging;
@@ -148,8 +149,10 @@ namespace SolroLin
             m_window = WindowHelper.CreateWindow(
                 LI_DOMAIN);
             // The window is created but never activated for a startup-task launch under treatment
-            // "v2", so the app starts hidden. A later launch shows it through OnActivated.
-            if (guestLixManager.GetTreatment("windows.app.device.auto-launch", false) == "v2"
+            // "v2" when the user has made no startup choice of their own, so the app starts hidden.
+            // A later launch shows it through OnActivated.
+            if (Ioc.Default.GetService<IStartupTaskService>().IsUserOverrideStartupSetting() != true
+                && guestLixManager.GetTreatment("windows.app.device.auto-launch", false) == "v2"
                 && eventArgs.Kind == ExtendedActivationKind.StartupTask)
             {
                 return;
@@ -234,7 +237,7 @@ namespace SolroLin
                     pushNotificationService.RegisterPushTokens(true);
                     return;
                 }
-                pushNotificationService.DeRegisterPushTokens(false);
+                pushNotificationService.DeRegisterMemberPushTokens();
             }
         }
         private void CheckUserLoggedInAndHandleDeeplink(System.Uri uri)
@@ -316,9 +319,10 @@ namespace SolroLin
             // before use.
             string message = "";
             string name = "";
+            var version = DeviceUtil.GetAppVersion();
             TaskScheduler.UnobservedTaskException += (sender, e) =>
             {
-                name = "UnobservedTaskException";
+                name = $"UnobservedTaskException - {version}";
                 message = e.Exception.ToString();
                 ExceptionHandler(logService, name, message);
             };
@@ -334,13 +338,13 @@ namespace SolroLin
                     //Do not handle this error
                     return;
                 }
-                name = "UnhandledException - Potential in UI thread";
+                name = $"UnhandledException - Potential in UI thread - {version}";
                 message = $"Exception: {e.Exception}\nMessage:{e.Message}";
                 ExceptionHandler(logService, name, message);
             };
             AppDomain.CurrentDomain.UnhandledException += (sender, e) =>
             {
-                name = "AppDomainException";
+                name = $"AppDomainException - {version}";
                 message = e.ExceptionObject.ToString();
                 ExceptionHandler(logService, name, message);
             };

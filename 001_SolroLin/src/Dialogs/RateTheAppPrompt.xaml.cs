@@ -65,7 +65,7 @@ public sealed partial class RateTheAppPrompt : ContentDialog
         // closes.
         args.Cancel = true;
 
-        if (_rateTheAppPromptViewModel.CurrentState == RateTheAppState.Default){
+        if (_rateTheAppPromptViewModel.CurrentState == RateTheAppPromptViewModel.RateTheAppPromptState.InitialState){
             _rateTheAppPromptViewModel.SendLoveIt();
             // The dialog is hidden before the Store prompt is requested, and the short delay gives
             // it time to close first.
@@ -86,7 +86,7 @@ public sealed partial class RateTheAppPrompt : ContentDialog
     {
         // On the first screen Dismiss only switches to the feedback text and keeps the dialog
         // open, while a second press lets it close.
-        if (_rateTheAppPromptViewModel.CurrentState == RateTheAppState.Default)
+        if (_rateTheAppPromptViewModel.CurrentState == RateTheAppPromptViewModel.RateTheAppPromptState.InitialState)
         {
             // change text on dialog
             args.Cancel = true;

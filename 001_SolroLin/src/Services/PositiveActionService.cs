@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
-using SolroLin.Controls;
 using ShareLib.Interfaces;
 using ShareLib.Services;
 using System.Text.Json;

@@ -16,7 +16,6 @@ using SolroLin.Models;
 using SolroLin.Helpers;
 using System.Xml.Linq;
 using System.Security;
-using SolroLin.Controls;
 
 namespace SolroLin.Services;
 internal class PushNotificationService : Interfaces.IPushNotificationService
@@ -62,7 +61,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         {
             if (!PushNotificationManager.IsSupported())
             {
-                _ = fireCounterIngraphMetric("windowsAppPushNotSupported");
+                fireCounterIngraphMetric("windowsAppPushNotSupported");
                 return;
             }
             // The handler is attached before Register so that pushes delivered during registration
@@ -416,7 +415,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         }
         else
         {
-            _ = fireCounterIngraphMetric("windowsAppPushRegistrationFailed");
+            fireCounterIngraphMetric("windowsAppPushRegistrationFailed");
             return null;
         }
     }

@@ -29,8 +29,8 @@ internal class StartupTaskService : IStartupTaskService
     public bool? IsUserOverrideStartupSetting()
     {
         var value = _applicationLocalSettingsService.GetLocalSetting("userOverrideStartup");
-        // A missing setting and a stored None both give false, so the method never returns null.
-        return value != null && (UserChoice)Enum.Parse(typeof(UserChoice), (string)value) != UserChoice.None;
+        // A missing setting and a stored UnTouchByUser both give false, so the method never returns null.
+        return value != null && (UserChoice)Enum.Parse(typeof(UserChoice), (string)value) != UserChoice.UnTouchByUser;
     }
 
     public void SetUserOverrideStartupSetting(UserChoice userChoice)

@@ -35,7 +35,20 @@ public class RequestService : IRequestService
 
     public Task<string?> GetCookie(string name)
     {
-        return Task.FromResult(_cookieContainer.GetAllCookies().FirstOrDefault(c => c.Name == name)?.Value);
+        return Task.FromResult(GetCookies().GetValueOrDefault(name));
+    }
+
+    /// <summary>
+    /// The shared cookie jar's cookies by name; of two cookies with one name, the first.
+    /// </summary>
+    public static Dictionary<string, string> GetCookies()
+    {
+        var cookies = new Dictionary<string, string>();
+        foreach (Cookie cookie in _cookieContainer.GetAllCookies())
+        {
+            cookies.TryAdd(cookie.Name, cookie.Value);
+        }
+        return cookies;
     }
 
     public void SyncCookieFromWebView2(CookieContainer cookies)
