@@ -20,6 +20,7 @@ internal static class TestSetup
         var home = Directory.CreateTempSubdirectory("solrolin-tests-").FullName;
         Environment.SetEnvironmentVariable("HOME", home);
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
+        AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(home, true);
     }
 
     internal static async Task<bool> WaitUntil(Func<bool> condition)
