@@ -38,7 +38,7 @@ public sealed partial class MainWindow : Window
         WindowHelper.SizeWindow(AppWindow);
 
         // The tray icon exists even while the window has never been shown (a hidden start).
-        ((TaskbarIcon)WindowTrayIcon.FindName("TrayIcon")).ForceCreate(false);
+        (WindowTrayIcon.FindName("TrayIcon") as TaskbarIcon)?.ForceCreate(false);
         // Closing hides the window: the app keeps running in the tray, whose menu has Exit.
         AppWindow.Closing += (sender, args) =>
         {
