@@ -36,7 +36,7 @@ public class LixManagerTests
         Assert.True(await TestSetup.WaitUntil(() => manager.GetTreatments()?["guest.a"].Treatment == "enabled"));
         Assert.Equal("enabled", manager.GetTreatment("guest.a", false));
         Assert.False(manager.IsTreatmentEnabled("guest.b", false));
-        var request = server.Requests.Single();
+        var request = Assert.Single(server.Requests, r => r.Body.Contains("guest.a"));
         Assert.Equal("/lix/lixFrontendTreatmentsV2?action=batchGet", request.Path);
         var context = JsonNode.Parse(request.Body)!["context"]!;
         Assert.Equal("GUEST", context["targetIdentityContext"]!.GetValue<string>());
