@@ -10,7 +10,7 @@ namespace SolroLin
         /// Every const below that starts with LI_DOMAIN is joined at compile time. Changing this
         /// value moves all of them.
         /// </summary>
-        public const string LI_DOMAIN = "https://www.pronet.example";
+        public const string LI_DOMAIN = "https://www.solrolin.com";
         public const string LNKD_DOMAIN = "https://short.example";
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace SolroLin
 
         private void SolroLinIconButton_Click(object sender, RoutedEventArgs e)
         {
-            WindowHelper._webView2.CoreWebView2.Navigate("https://www.professional-network.example");
+            WindowHelper._webView2.CoreWebView2.Navigate(Constants.LI_DOMAIN);
         }
 
         internal async Task DeveloperSettings_Click()

@@ -198,7 +198,7 @@ public sealed partial class TrayIconView : UserControl
             command.ExecuteRequested += (sender, e) =>
             {
                 // The launch task is discarded, so a failed launch is not reported here.
-                _ = Launcher.LaunchUriAsync(new Uri("https://support.example/help/solve"));
+                _ = Launcher.LaunchUriAsync(new Uri(Constants.LI_BUG_REPORT));
             };
             return command;
         }

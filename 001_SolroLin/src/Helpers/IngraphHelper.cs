@@ -45,7 +45,7 @@ namespace SolroLin.Helpers
             var json = String.Format("{{\"pageKey\": \"{0}\", \"metricsType\": \"{1}\"}}", "d_windows-app-api-home", metricsType);
 
             // The send is not awaited, so failures are not observed here.
-            _requestService.SendPostRequestAsync(json, "https://www.app.example/windows-app-api/api/ingraphs/counter", true);
+            _requestService.SendPostRequestAsync(json, Constants.LI_INGRAPH_COUNTER, true);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace SolroLin.Helpers
             // metricsValue is written as a bare JSON number, e.g. 5 gives "metricsValue": 5.
             var json = String.Format("{{\"pageKey\": \"{0}\", \"metricsType\": \"{1}\", \"metricsValue\": {2}}}", "d_windows-app-api-home", metricsType, metricsValue);
 
-            _requestService.SendPostRequestAsync(json, "https://www.app.example/windows-app-api/api/ingraphs/gauge", true);
+            _requestService.SendPostRequestAsync(json, Constants.LI_INGRAPH_GAUGE, true);
         }
     }
 }

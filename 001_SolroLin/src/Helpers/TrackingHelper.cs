@@ -62,7 +62,7 @@ namespace SolroLin.Helpers
                 ["eventInfo"] = EventInfo.getEventInfo(MessageEventType.MessageActionEvent.ToString())
             };
 
-            _requestService.SendPostRequestAsync(json.ToString(), "https://www.app.example/li/track", true);
+            _requestService.SendPostRequestAsync(json.ToString(), Constants.LI_TRACK, true);
         }
 
         public static void FireMessageReceivedEvent(string flockMessageUrn, string deliveryId, int memberId)
@@ -74,7 +74,7 @@ namespace SolroLin.Helpers
                 ["eventInfo"] = EventInfo.getEventInfo(MessageEventType.MessageReceivedEvent.ToString())
             };
 
-            _requestService.SendPostRequestAsync(json.ToString(), "https://www.app.example/li/track", true);
+            _requestService.SendPostRequestAsync(json.ToString(), Constants.LI_TRACK, true);
         }
 
         public static void FireAutoLaunchEvent(string autoLaunchState, string lixBucket)
@@ -86,7 +86,7 @@ namespace SolroLin.Helpers
                 ["eventInfo"] = EventInfo.getEventInfo("AppActivationEvent")
             };
 
-            _requestService.SendPostRequestAsync(json.ToString(), "https://www.app.example/li/track", true);
+            _requestService.SendPostRequestAsync(json.ToString(), Constants.LI_TRACK, true);
         }
 
         public static void FireAppActivateEvent(string state)
@@ -98,7 +98,7 @@ namespace SolroLin.Helpers
                 ["eventInfo"] = EventInfo.getEventInfo("AppActivationEvent")
             };
 
-            _requestService.SendPostRequestAsync(json.ToString(), "https://www.app.example/li/track", true);
+            _requestService.SendPostRequestAsync(json.ToString(), Constants.LI_TRACK, true);
         }
 
         public static void FireAppActivateEventPreActivation()
@@ -146,7 +146,7 @@ namespace SolroLin.Helpers
                 ["eventInfo"] = EventInfo.getEventInfo("MobileApplicationErrorEvent")
             };
 
-            _requestService.SendPostRequestAsync(json.ToString(), "https://www.app.example/li/track", true);
+            _requestService.SendPostRequestAsync(json.ToString(), Constants.LI_TRACK, true);
         }
 
         public static bool? HasActivationBefore()

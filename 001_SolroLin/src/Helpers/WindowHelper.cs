@@ -29,7 +29,7 @@ namespace SolroLin.Helpers
             return Microsoft.UI.Windowing.AppWindow.GetFromWindowId(wndId);
         }
 
-        public static Microsoft.UI.Xaml.Window? CreateWindow(string? startUri = "https://www.app.example")
+        public static Microsoft.UI.Xaml.Window? CreateWindow(string? startUri = Constants.LI_DOMAIN)
         {
             try
             {

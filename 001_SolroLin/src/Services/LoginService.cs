@@ -49,7 +49,7 @@ public class LoginService
             // Normal logout flow -  GET Request + url as logout
             if (args.Request.Method.Equals("GET"))
             {
-                if (url.Contains("https://www.solrolin.com/uas/logout"))
+                if (url.Contains(Constants.LOGOUT_URL))
                 {
                     _ = Logout();
                 }
@@ -99,7 +99,7 @@ public class LoginService
         {
            { "li_at", li_cookie }
         };
-        var key = await _requestService.SendGetRequestAsync("https://www.solrolin.com/uas/auth", null, cookies);
+        var key = await _requestService.SendGetRequestAsync(Constants.LI_UAS, null, cookies);
         // Convert.ToInt32 throws on non-numeric text, and on values outside the int range.
         MemberId = Convert.ToInt32(key);
 

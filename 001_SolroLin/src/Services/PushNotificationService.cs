@@ -115,7 +115,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 string treatment = _authLixManager.GetTreatment("windows.app.member.push-notification");
                 if (treatment == "enabled")
                 {
-                    _ = _requestService.SendPostRequestAsync(pushRegistrationApiInputData, "https://www.network.example/windows-app-api/api/registerPushTokens");
+                    _ = _requestService.SendPostRequestAsync(pushRegistrationApiInputData, Constants.MEMBER_PUSH_REGISTRATION_API);
                 }
 
                 return;
@@ -141,7 +141,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                     // The payload was serialized before this assignment, so the value set here
                     // does not appear in the data sent.
                     pushRegistrationApiInput.LoggedOut = false;
-                    _ = _requestService.SendPostRequestAsync(pushRegistrationApiInputData, "https://www.network.example/windows-app-api/api/registerGuestPushTokens ");
+                    _ = _requestService.SendPostRequestAsync(pushRegistrationApiInputData, Constants.GUEST_PUSH_REGISTRATION_API);
                 }
             }
             else if (hasActivated == true && guestPushNotificationCount < 3)
@@ -154,7 +154,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 {
                     pushRegistrationApiInput.LoggedOut = true;
                     string guestRegistrationApiInputData = JsonSerializer.Serialize(pushRegistrationApiInput);
-                    _ = _requestService.SendPostRequestAsync(guestRegistrationApiInputData, "https://www.network.example/windows-app-api/api/registerGuestPushTokens ");
+                    _ = _requestService.SendPostRequestAsync(guestRegistrationApiInputData, Constants.GUEST_PUSH_REGISTRATION_API);
                 }
             }
 
@@ -190,7 +190,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             string treatment = _authLixManager.GetTreatment("windows.app.member.push-notification");
             if (treatment == "enabled")
             {
-                _ = _requestService.SendPostRequestAsync(pushDeRegistrationApiInputData, "https://www.network.example/windows-app-api/api/deRegisterPushTokens");
+                _ = _requestService.SendPostRequestAsync(pushDeRegistrationApiInputData, Constants.MEMBER_PUSH_DEREGISTRATION_API);
             }
         }
         catch (Exception)
@@ -216,7 +216,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             if (treatment == "enabled")
             {
                 //The response from the API will be ignored
-                _ = _requestService.SendPostRequestAsync(guestDeRegisterData, "https://www.network.example/windows-app-api/api/deRegisterGuestPushTokens");
+                _ = _requestService.SendPostRequestAsync(guestDeRegisterData, Constants.GUEST_PUSH_DEREGISTRATION_API);
             }
         }
         catch (Exception)
@@ -496,9 +496,9 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
     {
         if (!string.IsNullOrWhiteSpace(uri))
         {
-            if (!uri.StartsWith("https://www.network.example"))
+            if (!uri.StartsWith(Constants.LI_DOMAIN))
             {
-                uri = "https://www.network.example" + uri;
+                uri = Constants.LI_DOMAIN + uri;
             }
             if (Uri.TryCreate(uri, UriKind.Absolute, out Uri validatedUri))
             {
