@@ -88,18 +88,18 @@ namespace SolroLin.Models
                     EnabledAutoLaunchOption = true;
                     // This is fire-and-forget, and it has an effect only when _startupState is
                     // Disabled. Other states, such as DisabledByPolicy, fall through the switch
-                    // unchanged.
-                    _ = ToggleAutoLaunch(true);
+                    // unchanged. This default is not the user's choice, so none is recorded.
+                    _ = ToggleAutoLaunch(true, false);
                 }
             }
         }
 
         /// <summary>
-        /// Only Disabled→enable and Enabled→disable act, and each records the user's choice so
-        /// GetLaunchState will not reapply the default later. Every other state or request is a
-        /// no-op.
+        /// Only Disabled→enable and Enabled→disable act, and each call from the user (byUser)
+        /// records the user's choice so GetLaunchState will not reapply the default later. Every
+        /// other state or request is a no-op.
         /// </summary>
-        public async Task ToggleAutoLaunch(bool enable)
+        public async Task ToggleAutoLaunch(bool enable, bool byUser = true)
         {
             switch (_startupState)
             {
@@ -111,7 +111,10 @@ namespace SolroLin.Models
                         // The checkbox follows the state that is actually returned, because
                         // enabling can leave the task disabled.
                         IsAutoLaunchChecked = newState == StartupTaskState.Enabled;
-                        _startupTaskService.SetUserOverrideStartupSetting(UserChoice.EnabledByUser);
+                        if (byUser)
+                        {
+                            _startupTaskService.SetUserOverrideStartupSetting(UserChoice.EnabledByUser);
+                        }
                     }
                     break;
                 case StartupTaskState.Enabled:
