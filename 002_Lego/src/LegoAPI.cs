@@ -104,11 +104,10 @@ public class LegoAPI : ILego
                                                                 Constants.LEGO_ACTION_EVENT_API,
                                                                 isSyncTrack);
             }
-        }
 
-        // This call sits outside the null check, so a null payload is still forwarded as an empty
-        // event body; in the impression method it only runs when the payload exists.
-        sendTrackingEvent(actionEventPayload, "LegoWidgetActionEvent");
+            // As with impressions, only a built payload reaches the general tracking endpoint.
+            sendTrackingEvent(actionEventPayload, "LegoWidgetActionEvent");
+        }
     }
     private void sendTrackingEvent(JsonNode data, string eventName)
     {
