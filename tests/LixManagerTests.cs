@@ -56,7 +56,7 @@ public class LixManagerTests
     }
 
     [Fact]
-    public async Task SyncStoresTheResponseAndABadResponseKeepsTheMap()
+    public async Task SyncStoresTheResponseABadResponseKeepsTheMapAndASignOutClearsIt()
     {
         var answer = (Status: 200, Body: Response(("sync.a", "enabled")));
         using var server = new LocalServer((path, body) => answer);
@@ -73,6 +73,21 @@ public class LixManagerTests
         answer = (500, Response(("sync.a", "control")));
         await manager.ForceSync();
         Assert.Equal("enabled", manager.GetTreatment("sync.a", false));
+
+        manager.OnLogout();
+        Assert.Equal("control", manager.GetTreatment("sync.a", false));
+    }
+
+    [Fact]
+    public async Task AResponseKeepsTheRegisteredKeys()
+    {
+        using var server = new LocalServer((path, body) => (200, Response(("keys.a", "enabled"), ("keys.extra", "enabled"))));
+        var manager = new AuthLixManager(new Keys("keys.a", "keys.b"), server.Url);
+
+        await manager.ForceSync();
+        Assert.Equal("enabled", manager.GetTreatment("keys.a", false));
+        Assert.Equal("control", manager.GetTreatment("keys.b", false));
+        Assert.Throws<ArgumentException>(() => manager.GetTreatment("keys.extra", false));
     }
 
     [Fact]

@@ -18,8 +18,8 @@ public class AuthLixManager : LixManager
     }
 
     /// <summary>
-    /// The cache is cleared before the forced sync so signed-out reads cannot fall back to the
-    /// previous user's response. The sync task is not awaited.
+    /// The cache and the in-memory map are cleared before the forced sync so signed-out reads
+    /// cannot fall back to the previous user's response. The sync task is not awaited.
     /// </summary>
     public void OnLogout()
     {

@@ -62,7 +62,7 @@ public abstract class LixManager : ILixManager
         var treatmentValue = treatment?.Treatment;
         
 
-        // A null value means no sync has replaced the seeded entry yet, so the last stored server
+        // A null value means no sync has given this key a treatment yet, so the last stored server
         // response is parsed on each call until one does.
         if (treatmentValue == null)
         {
@@ -152,12 +152,16 @@ public abstract class LixManager : ILixManager
     internal void removeCache()
     {
         lixLocalSettingsManager?.DeleteLocalLix();
+        // The in-memory map goes back to the seeded null treatments as well.
+        treatmentsManager?.SetTreatments(new(treatmentsManager.GetKeys().ToDictionary(key => key, key => new LixTreatments())));
     }
 
     internal void SetupPeriodicSync()
     {
         // A due time of zero fires the first sync immediately, then every fifteen minutes. The
-        // returned task is discarded, so sync failures are not observed here.
+        // returned task is discarded, so sync failures are not observed here. A new timer's first
+        // sync is not throttled by an earlier one, such as the forced sync of a sign-out.
+        this.lastAppBackgroundTime = 0;
         this.periodicSyncTimer = new Timer((e) =>
         {
             _ = this.sync(false);
@@ -166,9 +170,9 @@ public abstract class LixManager : ILixManager
 
     internal async Task sync(bool force)
     {
-        // lastAppBackgroundTime starts at zero, so the first timer tick passes this check. A
+        // A new timer sets lastAppBackgroundTime to zero, so its first tick passes this check. A
         // forced sync skips it.
-        if (!force && (DateTime.Now.Ticks - lastAppBackgroundTime + SYNC_INTERVAL_OFFSET) < SYNC_INTERVAL.TotalMilliseconds || lixNetworkManager == null)
+        if (!force && (TimeSpan.FromTicks(DateTime.Now.Ticks - lastAppBackgroundTime).TotalMilliseconds + SYNC_INTERVAL_OFFSET) < SYNC_INTERVAL.TotalMilliseconds || lixNetworkManager == null)
         {
             return;
         }

@@ -115,18 +115,18 @@ public class LixNetworkManager
         // Milliseconds since DateTime ticks zero, in local time. The value is only ever compared
         // with earlier values from this same method.
         var now = TimeSpan.FromTicks(DateTime.Now.Ticks).TotalMilliseconds;
-        // -1 marks a key that has never been sent.
-        double lastTimestamp = rateLimitMap.GetValueOrDefault(key, -1);
-        if (lastTimestamp != -1)
-        {
-            double timeElapsed = now - lastTimestamp;
-            if (timeElapsed < RATE_LIMIT_THRESHOLD_MILLIS)
-            {
-                return;
-            }
-        }
         lock (_lockRateLimitMap)
         {
+            // -1 marks a key that has never been sent.
+            double lastTimestamp = rateLimitMap.GetValueOrDefault(key, -1);
+            if (lastTimestamp != -1)
+            {
+                double timeElapsed = now - lastTimestamp;
+                if (timeElapsed < RATE_LIMIT_THRESHOLD_MILLIS)
+                {
+                    return;
+                }
+            }
             var eventBody = TrackingPayloads.LixTreatmentsEventPayload(
                 "d_windows-app-api-home",
                 UserAgent,

@@ -55,9 +55,9 @@ internal class TreatmentsManager
         var hashMap = BuildResponse(updatedTreatments);
         if(hashMap != null)
         {
-            // Any registered key missing from the response is dropped from the map. GetTreatment
-            // then throws for it, because it is no longer registered.
-            this.treatmentsMap = hashMap;
+            // The registered keys stay the map's keys: one the response lacks gets the seeded null
+            // treatment, and a key the response adds is not registered.
+            this.treatmentsMap = new(treatmentsMap.Keys.ToDictionary(key => key, key => hashMap.GetValueOrDefault(key) ?? new LixTreatments()));
         }
     }
 
@@ -73,7 +73,8 @@ internal class TreatmentsManager
             {
                 return null;
             }
-            var jsonElement = JsonDocument.Parse(json, default(JsonDocumentOptions)).RootElement;
+            using var jsonDocument = JsonDocument.Parse(json, default(JsonDocumentOptions));
+            var jsonElement = jsonDocument.RootElement;
 
             var value = jsonElement.GetProperty("value");
             var hashMap = new ConcurrentDictionary<string, LixTreatments>();
