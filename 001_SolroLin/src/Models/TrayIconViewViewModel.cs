@@ -49,7 +49,7 @@ namespace SolroLin.Models
         }
 
         /// <summary>
-        /// The shared _startupState is set only here, so ToggleAutoLaunch does nothing until this
+        /// The shared _startupState is first set here, so ToggleAutoLaunch does nothing until this
         /// has run. The constructor does not await it, so the checkbox fields fill in after
         /// construction returns.
         /// </summary>
@@ -111,6 +111,7 @@ namespace SolroLin.Models
                         // The checkbox follows the state that is actually returned, because
                         // enabling can leave the task disabled.
                         IsAutoLaunchChecked = newState == StartupTaskState.Enabled;
+                        _startupState = newState;
                         if (byUser)
                         {
                             _startupTaskService.SetUserOverrideStartupSetting(UserChoice.EnabledByUser);
@@ -122,6 +123,7 @@ namespace SolroLin.Models
                     {
                         _startupTaskService.DisableStartupTask();
                         IsAutoLaunchChecked = false;
+                        _startupState = StartupTaskState.Disabled;
                         _startupTaskService.SetUserOverrideStartupSetting(UserChoice.DisabledByUser);
                     }
 

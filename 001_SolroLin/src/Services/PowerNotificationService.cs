@@ -23,6 +23,9 @@ internal class PowerNotificationService
     /// </summary>
     static uint _powerState = (uint)PowerStatusConstants.PBT_APMRESUMESUSPEND;
 
+    // Held for the life of the process, so the callback that native code calls is never collected.
+    static DEVICE_NOTIFY_CALLBACK_ROUTINE _callback;
+
     public struct DEVICE_NOTIFY_SUBSCRIBE_PARAMETERS
     {
         public DEVICE_NOTIFY_CALLBACK_ROUTINE Callback;
@@ -49,7 +52,7 @@ internal class PowerNotificationService
     {
         DEVICE_NOTIFY_SUBSCRIBE_PARAMETERS recipient = new DEVICE_NOTIFY_SUBSCRIBE_PARAMETERS()
         {
-            Callback = new DEVICE_NOTIFY_CALLBACK_ROUTINE((context, type, setting) =>
+            Callback = _callback = new DEVICE_NOTIFY_CALLBACK_ROUTINE((context, type, setting) =>
             {
                 SetPowerStatus(type);
                 return 0;
@@ -61,8 +64,8 @@ internal class PowerNotificationService
         // The return code and the registration handle are not kept, so the registration is never
         // removed here.
         uint returnCode = PowerRegisterSuspendResumeNotification(DEVICE_NOTIFY_CALLBACK, ptr, out registrationHandle);
-        // The unmanaged block is freed right after registration. The delegate is not held in a
-        // field, so nothing shown keeps it reachable once this method returns.
+        // The unmanaged block is freed right after registration. The delegate stays reachable
+        // through _callback.
         Marshal.FreeHGlobal(ptr);
     }
 }
