@@ -43,8 +43,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         new IngraphHelper(requestService);
         if (applicationLocalSettingsService != null) _applicationLocalSettingsService = applicationLocalSettingsService;
 
-        // Without packaging, _badgeUpdater stays null, and badge updates reached later will throw
-        // NullReferenceException.
+        // Without packaging, _badgeUpdater stays null, and badge updates reached later are skipped.
         try
         {
             _badgeUpdater = Windows.UI.Notifications.BadgeUpdateManager.CreateBadgeUpdaterForApplication();
@@ -323,7 +322,8 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         byte[] payloadBytes = args.Payload;
         string payloadString = Encoding.UTF8.GetString(payloadBytes.ToArray());
         XDocument xmlDoc = XDocument.Parse(payloadString);
-        string launchAttribute = xmlDoc.Root.Attribute("launch").Value;
+        // A member push may come without a launch attribute; the checks below then skip it.
+        string launchAttribute = xmlDoc.Root.Attribute("launch")?.Value;
 
 
         // Do not clear badge or trigger toast for Guest Pushes if member users are signed in (These are only used for logged out Guests)
@@ -347,7 +347,10 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             string badgeString = xmlDoc.Root.Attribute("value").Value;
             UpdateBadge(badgeString);
 
-            ProcessLaunchAttributesForBadge(launchAttribute);
+            if (!string.IsNullOrEmpty(launchAttribute))
+            {
+                ProcessLaunchAttributesForBadge(launchAttribute);
+            }
         }
         else if (xmlDoc.Root.Name == "toast")
         {
@@ -479,7 +482,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 XmlElement badgeElement = (XmlElement)badgeXml.SelectSingleNode("/badge");
                 badgeElement.SetAttribute("value", badgeNumber.ToString());
                 Windows.UI.Notifications.BadgeNotification badge = new Windows.UI.Notifications.BadgeNotification(badgeXml);
-                _badgeUpdater.Update(badge);
+                _badgeUpdater?.Update(badge);
             }
             catch (FormatException)
             {
