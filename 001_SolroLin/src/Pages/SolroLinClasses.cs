@@ -41,14 +41,16 @@ namespace SolroLin.Pages {
             this.InitializeComponent();
             _developerLixViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<SolroLin.ViewModels.DeveloperLixViewModel>()!;
             _developerGeneralViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<SolroLin.ViewModels.DeveloperGeneralViewModel>()!;
-            // The handler is attached to a static event, so it runs for every page instance
-            // created and stays subscribed after the page is gone.
-            SolroLin.ViewModels.DeveloperLixViewModel.IsGuestModeChanged += (sender, isGuestMode) =>
+            // The handler is attached to a static event only while the page is loaded, so a page
+            // that is gone is not kept or reloaded.
+            System.EventHandler<bool> onGuestModeChanged = (sender, isGuestMode) =>
             {
                 this.myDataGrid.ItemsSource = null;
                 _developerLixViewModel.UpdateTreatments();
                 this.myDataGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
             };
+            this.Loaded += (sender, e) => SolroLin.ViewModels.DeveloperLixViewModel.IsGuestModeChanged += onGuestModeChanged;
+            this.Unloaded += (sender, e) => SolroLin.ViewModels.DeveloperLixViewModel.IsGuestModeChanged -= onGuestModeChanged;
             _developerLixViewModel.UpdateTreatments();
         }
 

@@ -19,13 +19,15 @@ public partial class DeveloperLocalSettingViewModel : ObservableObject
     internal void RefreshLocalSettings()
     {
         var localSettings = _applicationLocalSettingsService.GetLocalSettings();
-        // Replaced with a fresh dictionary rather than cleared, so the generated setter raises
-        // change notification and keys removed since the last refresh disappear from the list.
-        LocalSettings = new();
+        // Replaced with a fresh, filled dictionary rather than cleared, so the generated setter
+        // raises change notification with every key, and keys removed since the last refresh
+        // disappear from the list.
+        Dictionary<string, string> refreshedSettings = new();
         foreach( var setting in localSettings )
         {
             // Each value is flattened to text for display.
-            LocalSettings[setting.Key] = setting.Value.ToString() ?? "";
+            refreshedSettings[setting.Key] = setting.Value.ToString() ?? "";
         }
+        LocalSettings = refreshedSettings;
     }
 }
