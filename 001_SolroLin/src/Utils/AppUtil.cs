@@ -18,9 +18,14 @@ public class AppUtil
     // Opens the uri in the current user's default web browser
     public static void OpenUriInDefaultBrowser(Uri uri)
     {
-        // An empty path is returned when no association can be read, and Process.Start then
-        // receives an empty file name.
+        // An empty path is returned when no quoted browser path can be read; a web link then goes
+        // to the shell, which opens it in the default browser.
         var defaultBrowserPath = GetDefaultBrowserPath();
+        if (defaultBrowserPath == string.Empty && (uri.Scheme == Uri.UriSchemeHttps || uri.Scheme == Uri.UriSchemeHttp))
+        {
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(uri.AbsoluteUri) { UseShellExecute = true });
+            return;
+        }
         System.Diagnostics.Process.Start(defaultBrowserPath, uri.ToString());
     }
     private static string GetDefaultBrowserPath()
@@ -57,7 +62,7 @@ public class AppUtil
                 // separator = 1
                 // endSeparator = 54
 
-                if (separator > 0 && endSeparator > separator)
+                if (separator == 1 && endSeparator > separator)
                 {
                     // Takes path from 1st char to last char that we have calculated by subtracting last - first
                     defaultBrowserPath = path.Substring(separator, endSeparator - separator);
