@@ -133,7 +133,7 @@ namespace SolroLin
 
             var eventArgs = GetActivatedEventArgs();
             // Check if activated via URI, and get the URI if available
-            if (eventArgs.Kind == ExtendedActivationKind.Protocol && eventArgs.Data is ProtocolActivatedEventArgs)
+            if (eventArgs?.Kind == ExtendedActivationKind.Protocol && eventArgs.Data is ProtocolActivatedEventArgs)
             {
                 var protocolArgs = eventArgs.Data as Windows.ApplicationModel.Activation.ProtocolActivatedEventArgs;
                 var uri = protocolArgs.Uri.ToString();
@@ -153,7 +153,7 @@ namespace SolroLin
             // A later launch shows it through OnActivated.
             if (Ioc.Default.GetService<IStartupTaskService>().IsUserOverrideStartupSetting() != true
                 && guestLixManager.GetTreatment("windows.app.device.auto-launch", false) == "v2"
-                && eventArgs.Kind == ExtendedActivationKind.StartupTask)
+                && eventArgs?.Kind == ExtendedActivationKind.StartupTask)
             {
                 return;
             }
@@ -331,8 +331,9 @@ namespace SolroLin
             {
                 // Tray icon errors are only logged. They skip the fatal counter and the
                 // crash-report settings.
-                if (e.Exception.Source.Contains("H.NotifyIcon") || e.Exception.ToString().Contains("H.NotifyIcon"))
+                if (e.Exception.Source?.Contains("H.NotifyIcon") == true || e.Exception.ToString().Contains("H.NotifyIcon"))
                 {
+                    name = $"NotifyIconException - {version}";
                     message = $"Exception in NotifyIcon: {e.Exception}\nMessage:{e.Message}";
                     logService.WriteLog(name, message);
                     //Do not handle this error
@@ -360,7 +361,7 @@ namespace SolroLin
             if (autoSendCrashReport == true)
             {
                 // Attaches every guest treatment to the report as key to treatment value.
-                logservice.CTAReport(TrackingHelper.FireMobileApplicationErrorEvent, guestLixManager.GetTreatments().ToDictionary(item => item.Key, item => item.Value.Treatment));
+                logservice.CTAReport(TrackingHelper.FireMobileApplicationErrorEvent, Ioc.Default.GetRequiredService<GuestLixManager>().GetTreatments().ToDictionary(item => item.Key, item => item.Value.Treatment));
                 showPopUpOnCrash = false;
             }
             // True unless the report was sent automatically.

@@ -99,7 +99,7 @@ namespace SolroLin
             AppInstance.GetCurrent().Activated += OnActivated;
             var activatedArgs = GetActivatedEventArgs();
 
-            if (activatedArgs.Kind == ExtendedActivationKind.Protocol && activatedArgs.Data is ProtocolActivatedEventArgs)
+            if (activatedArgs?.Kind == ExtendedActivationKind.Protocol && activatedArgs.Data is ProtocolActivatedEventArgs)
             {
                 var protocolArgs = activatedArgs.Data as ProtocolActivatedEventArgs;
                 var startIntent = protocolArgs.Uri.ToString();
@@ -120,7 +120,7 @@ namespace SolroLin
             if (isUserOverride == false || !isUserOverride.HasValue)
             {
                 if (guestLixManager.GetTreatment("windows.app.device.auto-launch") == "v2" &&
-                    activatedArgs.Kind == ExtendedActivationKind.StartupTask)
+                    activatedArgs?.Kind == ExtendedActivationKind.StartupTask)
                 {
                     return;
                 }
@@ -285,9 +285,10 @@ namespace SolroLin
             // all exceptions trigerred on UI thread with whether or not handler assigned
             UnhandledException += new Microsoft.UI.Xaml.UnhandledExceptionEventHandler((sender, e) =>
             {
-                if (e.Exception.Source.Contains("H.NotifyIcon") ||
+                if (e.Exception.Source?.Contains("H.NotifyIcon") == true ||
                     e.Exception.ToString().Contains("H.NotifyIcon"))
                 {
+                    exceptionName = $"NotifyIconException - {version}";
                     exceptionMessage = $"Exception in NotifyIcon: {e.Exception}\nMessage:{e.Message}";
                     logService.WriteLog(exceptionName, exceptionMessage);
                 }
@@ -316,7 +317,7 @@ namespace SolroLin
             {
                 logservice.CTAReport(
                     TrackingHelper.FireMobileApplicationErrorEvent,
-                    guestLixManager.GetTreatments().ToDictionary(item => item.Key, item => item.Value.Treatment)
+                    Ioc.Default.GetRequiredService<GuestLixManager>().GetTreatments().ToDictionary(item => item.Key, item => item.Value.Treatment)
                 );
                 showDialog = false;
             }

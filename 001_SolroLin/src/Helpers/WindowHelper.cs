@@ -54,11 +54,12 @@ namespace SolroLin.Helpers
             DisplayArea displayArea = DisplayArea.GetFromWindowId(appWindow.OwnerWindowId, DisplayAreaFallback.Nearest);
 
             // The window keeps its X and width but is stretched to the full work-area height from
-            // the top. For example, a 1080-high work area gives Y 0 and Height 1080.
+            // the work area's top. For example, a 1080-high work area at the top of the screen
+            // gives Y 0 and Height 1080.
             var workingRect = new global::Windows.Graphics.RectInt32
             {
                 X = appWindow.Position.X,
-                Y = 0,
+                Y = displayArea.WorkArea.Y,
                 Width = appWindow.Size.Width,
                 Height = displayArea.WorkArea.Height,
             };

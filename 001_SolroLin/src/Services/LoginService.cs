@@ -100,10 +100,11 @@ public class LoginService
            { "li_at", li_cookie }
         };
         var key = await _requestService.SendGetRequestAsync(Constants.LI_UAS, null, cookies);
-        // Convert.ToInt32 throws on non-numeric text, and on values outside the int range.
-        MemberId = Convert.ToInt32(key);
+        // Non-numeric text, and values outside the int range, read as member id 0.
+        int.TryParse(key, out var memberId);
+        MemberId = memberId;
 
-        return Convert.ToInt32(key) != 0;
+        return memberId != 0;
     }
 
     private static async Task Logout()
