@@ -17,8 +17,8 @@ namespace TrackingLib
         public static JsonNode getEventInfo(string eventName)
         {
             var info = new EventInfo { appId = APP_ID_TRACKING, eventName = eventName };
-            // Null options mean the default serializer settings: property names stay as declared.
-            return JsonSerializer.SerializeToNode(info, (JsonSerializerOptions)null);
+            // The default serializer settings keep the property names as declared.
+            return JsonSerializer.SerializeToNode(info);
         }
     }
 }

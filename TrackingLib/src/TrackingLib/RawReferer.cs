@@ -25,7 +25,7 @@ namespace TrackingLib
         /// </summary>
         public override string ToString()
         {
-            return JsonSerializer.Serialize(this, (JsonSerializerOptions)null);
+            return JsonSerializer.Serialize(this);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace pegasus
         [ProtoMember(1)]
         public Null nullValue
         {
-            get => this.__pbn__kind.Is(1) ? (Null)this.__pbn__kind.Object : (Null)null;
+            get => this.__pbn__kind.Is(1) ? (Null)this.__pbn__kind.Object : null;
             // Assigning a C# null still selects kind 1, which is how a protocol null is expressed
             // through this setter too.
             set => this.__pbn__kind = new DiscriminatedUnion64Object(1, value);
@@ -154,7 +154,7 @@ namespace pegasus
         public DataMap mapValue
         {
             // Null unless kind 8 is active; a map must be assigned as a whole to select this kind.
-            get => this.__pbn__kind.Is(8) ? (DataMap)this.__pbn__kind.Object : (DataMap)null;
+            get => this.__pbn__kind.Is(8) ? (DataMap)this.__pbn__kind.Object : null;
             set => this.__pbn__kind = new DiscriminatedUnion64Object(8, (object)value);
         }
 
@@ -165,7 +165,7 @@ namespace pegasus
         [ProtoMember(9)]
         public DataList listValue
         {
-            get => this.__pbn__kind.Is(9) ? (DataList)this.__pbn__kind.Object : (DataList)null;
+            get => this.__pbn__kind.Is(9) ? (DataList)this.__pbn__kind.Object : null;
             set => this.__pbn__kind = new DiscriminatedUnion64Object(9, (object)value);
         }
 
@@ -177,7 +177,7 @@ namespace pegasus
         public byte[] bytesValue
         {
             // Returns the stored array itself, so changes to it alter the held value.
-            get => this.__pbn__kind.Is(10) ? (byte[])this.__pbn__kind.Object : (byte[])null;
+            get => this.__pbn__kind.Is(10) ? (byte[])this.__pbn__kind.Object : null;
             set => this.__pbn__kind = new DiscriminatedUnion64Object(10, (object)value);
         }
 
@@ -263,7 +263,7 @@ namespace pegasus
 
         public bool ShouldSerializedefault() => this.__pbn__default != null;
 
-        public void Resetdefault() => this.__pbn__default = (string) null;
+        public void Resetdefault() => this.__pbn__default = null;
 
         [ProtoMember(3), DefaultValue("")]
         public string unionMemberKey
@@ -274,7 +274,7 @@ namespace pegasus
 
         public bool ShouldSerializeunionMemberKey() => this.__pbn__unionMemberKey != null;
 
-        public void ResetunionMemberKey() => this.__pbn__unionMemberKey = (string) null;
+        public void ResetunionMemberKey() => this.__pbn__unionMemberKey = null;
 
         [ProtoMember(4)]
         public bool untypedUrn
@@ -308,7 +308,7 @@ namespace pegasus
 
         public bool ShouldSerializetyperefNames() => this.__pbn__typerefNames != null;
 
-        public void ResettyperefNames() => this.__pbn__typerefNames = (string) null;
+        public void ResettyperefNames() => this.__pbn__typerefNames = null;
 
         [ProtoMember(7), DefaultValue("")]
         public string typerefPkgOverrides
@@ -319,7 +319,7 @@ namespace pegasus
 
         public bool ShouldSerializetyperefPkgOverrides() => this.__pbn__typerefPkgOverrides != null;
 
-        public void ResettyperefPkgOverrides() => this.__pbn__typerefPkgOverrides = (string) null;
+        public void ResettyperefPkgOverrides() => this.__pbn__typerefPkgOverrides = null;
 
         [ProtoMember(8), DefaultValue("")]
         public string typerefDocs
@@ -330,7 +330,7 @@ namespace pegasus
 
         public bool ShouldSerializetyperefDocs() => this.__pbn__typerefDocs != null;
 
-        public void ResettyperefDocs() => this.__pbn__typerefDocs = (string) null;
+        public void ResettyperefDocs() => this.__pbn__typerefDocs = null;
 
         [ProtoMember(9), DefaultValue("")]
         public string typerefProperties
@@ -341,7 +341,7 @@ namespace pegasus
 
         public bool ShouldSerializetyperefProperties() => this.__pbn__typerefProperties != null;
 
-        public void ResettyperefProperties() => this.__pbn__typerefProperties = (string) null;
+        public void ResettyperefProperties() => this.__pbn__typerefProperties = null;
 
         [ProtoMember(10)]
         public uint maxLength
@@ -388,7 +388,7 @@ namespace pegasus
 
         public bool ShouldSerializecoercer() => this.__pbn__coercer != null;
 
-        public void Resetcoercer() => this.__pbn__coercer = (string) null;
+        public void Resetcoercer() => this.__pbn__coercer = null;
 
         [ProtoMember(2), DefaultValue("")]
         public string validator
@@ -399,7 +399,7 @@ namespace pegasus
 
         public bool ShouldSerializevalidator() => this.__pbn__validator != null;
 
-        public void Resetvalidator() => this.__pbn__validator = (string) null;
+        public void Resetvalidator() => this.__pbn__validator = null;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
     }
 

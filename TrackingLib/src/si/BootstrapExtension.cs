@@ -30,7 +30,7 @@ namespace si
     /// </summary>
     public bool ShouldSerializeresourcePath() => this.__pbn__resourcePath != null;
 
-    public void ResetresourcePath() => this.__pbn__resourcePath = (string) null;
+    public void ResetresourcePath() => this.__pbn__resourcePath = null;
 
     private string __pbn__resourcePath;
 
@@ -61,7 +61,7 @@ namespace si
     /// </summary>
     public bool ShouldSerializeversionSuffix() => this.__pbn__versionSuffix != null;
 
-    public void ResetversionSuffix() => this.__pbn__versionSuffix = (string) null;
+    public void ResetversionSuffix() => this.__pbn__versionSuffix = null;
 
     private string __pbn__versionSuffix;
   }
@@ -99,7 +99,7 @@ namespace si
 
         public bool ShouldSerializeusing() => this.__pbn__using != null;
 
-        public void Resetusing() => this.__pbn__using = (string)null;
+        public void Resetusing() => this.__pbn__using = null;
 
         private string __pbn__versionSuffix;
 
@@ -112,7 +112,7 @@ namespace si
 
         public bool ShouldSerializeversionSuffix() => this.__pbn__versionSuffix != null;
 
-        public void ResetversionSuffix() => this.__pbn__versionSuffix = (string) null;
+        public void ResetversionSuffix() => this.__pbn__versionSuffix = null;
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
     }
@@ -135,7 +135,7 @@ namespace si
 
         public bool ShouldSerializerpc() => this.__pbn__rpc != null;
 
-        public void Resetrpc() => this.__pbn__rpc = (string) null;
+        public void Resetrpc() => this.__pbn__rpc = null;
 
         /// <summary>Gets or sets the value of the params field.</summary>
         [ProtoMember(2)]
@@ -157,7 +157,7 @@ namespace si
 
         public bool ShouldSerializeversionSuffix() => this.__pbn__versionSuffix != null;
 
-        public void ResetversionSuffix() => this.__pbn__versionSuffix = (string) null;
+        public void ResetversionSuffix() => this.__pbn__versionSuffix = null;
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
 
@@ -217,7 +217,7 @@ namespace si
     {
       // Returns null whenever a different case is active, which is also what a null assigned to
       // this case reads back as.
-      get => this.__pbn__key.Is(2) ? (KeyMap) this.__pbn__key.Object : (KeyMap) null;
+      get => this.__pbn__key.Is(2) ? (KeyMap) this.__pbn__key.Object : null;
       set => this.__pbn__key = new DiscriminatedUnionObject(2, (object) value);
     }
 
@@ -232,7 +232,7 @@ namespace si
     [ProtoMember(3)]
     public KeyMap complexKey
     {
-      get => this.__pbn__key.Is(3) ? (KeyMap) this.__pbn__key.Object : (KeyMap) null;
+      get => this.__pbn__key.Is(3) ? (KeyMap) this.__pbn__key.Object : null;
       set => this.__pbn__key = new DiscriminatedUnionObject(3, (object) value);
     }
 
@@ -277,7 +277,7 @@ namespace si
 
     public bool ShouldSerializeservice() => this.__pbn__service != null;
 
-    public void Resetservice() => this.__pbn__service = (string) null;
+    public void Resetservice() => this.__pbn__service = null;
 
     [ProtoMember(3), DefaultValue("")]
     public string rpc
@@ -288,7 +288,7 @@ namespace si
 
     public bool ShouldSerializerpc() => this.__pbn__rpc != null;
 
-    public void Resetrpc() => this.__pbn__rpc = (string) null;
+    public void Resetrpc() => this.__pbn__rpc = null;
 
     /// <summary>
     /// Always non-null; entries are written as protobuf map entries keyed by string.
@@ -312,6 +312,6 @@ namespace si
 
     public bool ShouldSerializeversionSuffix() => this.__pbn__versionSuffix != null;
 
-    public void ResetversionSuffix() => this.__pbn__versionSuffix = (string) null;
+    public void ResetversionSuffix() => this.__pbn__versionSuffix = null;
   }
 }

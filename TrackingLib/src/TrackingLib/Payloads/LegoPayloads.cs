@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Text.Json;
 using System.Text.Json.Nodes;
 using ShareLib.Utils;
 using proto.com.solrolin.events.lego;
@@ -27,7 +25,7 @@ namespace TrackingLib.Payloads
                 requestHeader = TrackingPayloads.GetUserHeader(pageKey, userAgent)
             };
             // Null options and null list pass defaults through to the formatter.
-            return TrackingUtil.FormatTrackingData(actionEvent, (JsonSerializerOptions)null, (List<string>)null);
+            return TrackingUtil.FormatTrackingData(actionEvent, null, null);
         }
 
         /// <summary>
@@ -43,7 +41,7 @@ namespace TrackingLib.Payloads
                 mobileHeader = TrackingPayloads.GetMobileHeader(),
                 requestHeader = TrackingPayloads.GetUserHeader(pageKey, userAgent)
             };
-            return TrackingUtil.FormatTrackingData(impressionEvent, (JsonSerializerOptions)null, (List<string>)null);
+            return TrackingUtil.FormatTrackingData(impressionEvent, null, null);
         }
 
         /// <summary>
@@ -59,7 +57,7 @@ namespace TrackingLib.Payloads
                 mobileHeader = TrackingPayloads.GetMobileHeader(),
                 requestHeader = TrackingPayloads.GetUserHeader(pageKey, userAgent)
             };
-            return TrackingUtil.FormatTrackingData(impressionEvent, (JsonSerializerOptions)null, (List<string>)null);
+            return TrackingUtil.FormatTrackingData(impressionEvent, null, null);
         }
     }
 }

@@ -47,7 +47,7 @@ namespace TrackingLib.Payloads
                     externalIds = new MessageId.ExternalIdsWrapper { items = new List<string>() }
                 }
             };
-            JsonNode payload = TrackingUtil.FormatTrackingData(receivedEvent, (JsonSerializerOptions)null, (List<string>)null);
+            JsonNode payload = TrackingUtil.FormatTrackingData(receivedEvent, null, null);
             // The formatter may give null; then nothing is added.
             if (payload != null)
             {
@@ -72,7 +72,7 @@ namespace TrackingLib.Payloads
                     externalIds = new MessageId.ExternalIdsWrapper { items = new List<string>() }
                 }
             };
-            JsonNode payload = TrackingUtil.FormatTrackingData(actionEvent, (JsonSerializerOptions)null, (List<string>)null);
+            JsonNode payload = TrackingUtil.FormatTrackingData(actionEvent, null, null);
             if (payload != null)
             {
                 // Each string field is checked against its enum member name before being written.
@@ -103,7 +103,7 @@ namespace TrackingLib.Payloads
                 mobileHeader = GetMobileHeader(),
                 urns = new LixTreatmentsEvent.UrnsWrapper { items = new List<UrnRecord> { urnRecord } }
             };
-            return TrackingUtil.FormatTrackingData(lixEvent, (JsonSerializerOptions)null, (List<string>)null);
+            return TrackingUtil.FormatTrackingData(lixEvent, null, null);
         }
 
         public static JsonNode AppActivationEventPayload(string pageKey, string userAgent, string state, string autoLaunchUserSelected = null, string lixBucket = null)
@@ -115,7 +115,7 @@ namespace TrackingLib.Payloads
                 mobileHeader = GetMobileHeader()
             };
             // WhenWritingDefault drops null and zero properties from this payload.
-            JsonNode payload = TrackingUtil.FormatTrackingData(activationEvent, new JsonSerializerOptions { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault }, (List<string>)null);
+            JsonNode payload = TrackingUtil.FormatTrackingData(activationEvent, new JsonSerializerOptions { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault }, null);
             if (payload != null)
             {
                 // The state is sent as given only if the enum has a member named with the prefix
@@ -144,7 +144,7 @@ namespace TrackingLib.Payloads
                 buildNumber = DeviceUtil.GetAppVersion(),
                 deviceLocale = GetInterfaceLocale()
             };
-            return TrackingUtil.FormatTrackingData(errorEvent, new JsonSerializerOptions { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault }, (List<string>)null);
+            return TrackingUtil.FormatTrackingData(errorEvent, new JsonSerializerOptions { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingDefault }, null);
         }
 
         internal static EventHeader GetEventHeader(int memberId = 0)

@@ -84,7 +84,7 @@ namespace proto.com.solrolin.events
     /// </summary>
     public bool ShouldSerializeviewerUrn() => this.__pbn__viewerUrn != null;
 
-    public void ResetviewerUrn() => this.__pbn__viewerUrn = (string) null;
+    public void ResetviewerUrn() => this.__pbn__viewerUrn = null;
 
     [ProtoMember(3)]
     [DefaultValue("")]
@@ -96,7 +96,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeapplicationViewerUrn() => this.__pbn__applicationViewerUrn != null;
 
-    public void ResetapplicationViewerUrn() => this.__pbn__applicationViewerUrn = (string) null;
+    public void ResetapplicationViewerUrn() => this.__pbn__applicationViewerUrn = null;
 
     [ProtoMember(4)]
     [DefaultValue("")]
@@ -108,7 +108,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializecsUserUrn() => this.__pbn__csUserUrn != null;
 
-    public void ResetcsUserUrn() => this.__pbn__csUserUrn = (string) null;
+    public void ResetcsUserUrn() => this.__pbn__csUserUrn = null;
 
     /// <summary>
     /// Signed 64-bit time under ZigZag. No unit or epoch is fixed by this class.
@@ -134,7 +134,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeserver() => this.__pbn__server != null;
 
-    public void Resetserver() => this.__pbn__server = (string) null;
+    public void Resetserver() => this.__pbn__server = null;
 
     /// <summary>
     /// The odd member name is kept as is. The wire identity is field number 7, not the name.
@@ -149,7 +149,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeservice_ProtoSanitized_() => this.__pbn__service_ProtoSanitized_ != null;
 
-    public void Resetservice_ProtoSanitized_() => this.__pbn__service_ProtoSanitized_ = (string) null;
+    public void Resetservice_ProtoSanitized_() => this.__pbn__service_ProtoSanitized_ = null;
 
     [ProtoMember(8)]
     [DefaultValue("")]
@@ -161,7 +161,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeenvironment() => this.__pbn__environment != null;
 
-    public void Resetenvironment() => this.__pbn__environment = (string) null;
+    public void Resetenvironment() => this.__pbn__environment = null;
 
     /// <summary>
     /// The message-typed members below have no presence tracking. A null reference is simply not
@@ -194,7 +194,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeimpersonatorId() => this.__pbn__impersonatorId != null;
 
-    public void ResetimpersonatorId() => this.__pbn__impersonatorId = (string) null;
+    public void ResetimpersonatorId() => this.__pbn__impersonatorId = null;
 
     [ProtoMember(13)]
     [DefaultValue("")]
@@ -206,7 +206,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeversion() => this.__pbn__version != null;
 
-    public void Resetversion() => this.__pbn__version = (string) null;
+    public void Resetversion() => this.__pbn__version = null;
 
     [ProtoMember(14)]
     [DefaultValue("")]
@@ -218,7 +218,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeinstance() => this.__pbn__instance != null;
 
-    public void Resetinstance() => this.__pbn__instance = (string) null;
+    public void Resetinstance() => this.__pbn__instance = null;
 
     [ProtoMember(15)]
     [DefaultValue("")]
@@ -230,7 +230,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeappName() => this.__pbn__appName != null;
 
-    public void ResetappName() => this.__pbn__appName = (string) null;
+    public void ResetappName() => this.__pbn__appName = null;
 
     [ProtoMember(16)]
     [DefaultValue("")]
@@ -242,7 +242,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializetestId() => this.__pbn__testId != null;
 
-    public void ResettestId() => this.__pbn__testId = (string) null;
+    public void ResettestId() => this.__pbn__testId = null;
 
     [ProtoMember(17)]
     [DefaultValue("")]
@@ -254,7 +254,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializetestSegmentId() => this.__pbn__testSegmentId != null;
 
-    public void ResettestSegmentId() => this.__pbn__testSegmentId = (string) null;
+    public void ResettestSegmentId() => this.__pbn__testSegmentId = null;
 
     [ProtoMember(18)]
     public KafkaAuditHeader auditHeader { get; set; }
@@ -288,7 +288,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializesessionUrn() => this.__pbn__sessionUrn != null;
 
-    public void ResetsessionUrn() => this.__pbn__sessionUrn = (string) null;
+    public void ResetsessionUrn() => this.__pbn__sessionUrn = null;
 
     [ProtoMember(23)]
     public TraceData traceData { get; set; }

@@ -46,7 +46,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeserver() => this.__pbn__server != null;
 
-    public void Resetserver() => this.__pbn__server = (string) null;
+    public void Resetserver() => this.__pbn__server = null;
 
     [ProtoMember(3)]
     [DefaultValue("")]
@@ -58,7 +58,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeinstance() => this.__pbn__instance != null;
 
-    public void Resetinstance() => this.__pbn__instance = (string) null;
+    public void Resetinstance() => this.__pbn__instance = null;
 
     [ProtoMember(4)]
     [DefaultValue("")]
@@ -70,7 +70,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeappName() => this.__pbn__appName != null;
 
-    public void ResetappName() => this.__pbn__appName = (string) null;
+    public void ResetappName() => this.__pbn__appName = null;
 
     /// <summary>
     /// Message-typed field with no presence flag, so a null reference is simply left out.
@@ -102,7 +102,7 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializefabricUrn() => this.__pbn__fabricUrn != null;
 
-    public void ResetfabricUrn() => this.__pbn__fabricUrn = (string) null;
+    public void ResetfabricUrn() => this.__pbn__fabricUrn = null;
 
     /// <summary>
     /// Stored and sent as an opaque string. Nothing here parses or validates it.
@@ -117,6 +117,6 @@ namespace proto.com.solrolin.events
 
     public bool ShouldSerializeclusterConnectionString() => this.__pbn__clusterConnectionString != null;
 
-    public void ResetclusterConnectionString() => this.__pbn__clusterConnectionString = (string) null;
+    public void ResetclusterConnectionString() => this.__pbn__clusterConnectionString = null;
   }
 }

@@ -28,7 +28,7 @@ namespace proto.com.solrolin.events
     /// </summary>
     public bool ShouldSerializehint() => this.__pbn__hint != null;
 
-    public void Resethint() => this.__pbn__hint = (string) null;
+    public void Resethint() => this.__pbn__hint = null;
 
     /// <summary>
     /// The timestamp uses ZigZag, matching the other time fields. A value of 0 is sent only if it
