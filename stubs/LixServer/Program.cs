@@ -1,4 +1,4 @@
-// Stand-in for the lix treatment server that the lix managers (004_WindowsLix) ask for their
+// Stand-in for the lix treatment server that the lix managers (WindowsLix) ask for their
 // treatments. It is not the real server: it answers the batchGet request from a treatments file.
 // Usage: dotnet run --project stubs/LixServer -- PORT TREATMENTS_FILE   (listens on 127.0.0.1 only)
 // The treatments file maps each lix key to its treatment, as a string or as an object
