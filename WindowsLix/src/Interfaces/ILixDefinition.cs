@@ -13,8 +13,7 @@ public interface ILixDefinition
     ConcurrentDictionary<string, LixTreatments> GetLixDefinitionsMap()
     {
         var map = new ConcurrentDictionary<string, LixTreatments>();
-        var LixDefinitionContant = LixDefinitionConstants();
-        foreach (var item in LixDefinitionContant)
+        foreach (var item in LixDefinitionConstants())
         {
             // TryAdd keeps the first occurrence of a duplicate constant.
             map.TryAdd(item, new LixTreatments(null, null));

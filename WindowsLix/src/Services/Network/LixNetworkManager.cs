@@ -44,16 +44,15 @@ public class LixNetworkManager
     /// Returns the raw response body, or null when not configured. Parsing is left to
     /// TreatmentsManager.
     /// </summary>
-    internal async Task<string?> BatchGetLixTreatments(HashSet<string>? definitionMaps, string lixType, EvaluationContext? evaluationContext = null)
+    internal async Task<string?> BatchGetLixTreatments(HashSet<string>? keys, string lixType, EvaluationContext? evaluationContext = null)
     {
-        if (definitionMaps == null || _lixUrl == null || _requestService == null)
+        if (keys == null || _lixUrl == null || _requestService == null)
         {
             return null;
         }
 
-        var targetIdentityContext = lixType;
         var lixDefinitions = new JsonArray();
-        foreach (var item in definitionMaps)
+        foreach (var item in keys)
         {
             lixDefinitions.Add(item);
         }
@@ -63,7 +62,7 @@ public class LixNetworkManager
             ["context"] = new JsonObject
             {
                 ["keys"] = lixDefinitions,
-                ["targetIdentityContext"] = targetIdentityContext
+                ["targetIdentityContext"] = lixType
             }
         };
 
@@ -82,9 +81,7 @@ public class LixNetworkManager
         {
             ["X-RestLi-Protocol-Version"] = "2.0.0"
         };
-        var response = await _requestService.SendPostRequestAsync(requestBody?.ToString(), _lixUrl, requestHeaders);
-
-        return response;
+        return await _requestService.SendPostRequestAsync(requestBody?.ToString(), _lixUrl, requestHeaders);
     }
 
     /// <summary>
