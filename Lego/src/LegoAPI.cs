@@ -30,7 +30,7 @@ public class LegoAPI : ILego
             JsonNode? json = JsonSerializer.Deserialize<JsonNode>(response);
             // A missing token field or a JSON null body yields null, despite the non-nullable
             // return type.
-            return json?["legoTrackingToken"]?.ToString() ?? null;
+            return json?["legoTrackingToken"]?.ToString();
         }
         else
         {
