@@ -152,7 +152,7 @@ namespace SolroLin
             // "v2" when the user has made no startup choice of their own, so the app starts hidden.
             // A later launch shows it through OnActivated.
             if (Ioc.Default.GetService<IStartupTaskService>().IsUserOverrideStartupSetting() != true
-                && guestLixManager.GetTreatment("windows.app.device.auto-launch", false) == "v2"
+                && guestLixManager.GetTreatment(LixDefinition.LIX_DEVICE_AUTO_LAUNCH, false) == "v2"
                 && eventArgs?.Kind == ExtendedActivationKind.StartupTask)
             {
                 return;
@@ -230,7 +230,7 @@ namespace SolroLin
             // Syncs first so the treatment read next is current. Nothing is registered or
             // deregistered unless it reads "enabled".
             await authLixManager.ForceSync();
-            if (authLixManager.GetTreatment("windows.app.member.push-notification", true) == "enabled")
+            if (authLixManager.GetTreatment(LixDefinition.LIX_MEMBER_PUSH_NOTIFICATION, true) == "enabled")
             {
                 if (shouldRegister)
                 {

@@ -32,7 +32,7 @@ namespace SolroLin
             var lixManager = Ioc.Default.GetService<GuestLixManager>();
             // Read once here; the More button's visibility binding has no Mode, so x:Bind
             // evaluates it once and later changes to this flag are not shown.
-            IsDeveloperSettingsEnabled = lixManager.IsTreatmentEnabled("windows.app.device.developer-tools-enabled", true);
+            IsDeveloperSettingsEnabled = lixManager.IsTreatmentEnabled(LixDefinition.LIX_DEVICE_DEVELOPER_TOOLS_ENABLED, true);
 
             if(IsDeveloperSettingsEnabled)
             {

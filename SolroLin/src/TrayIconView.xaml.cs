@@ -33,7 +33,7 @@ public sealed partial class TrayIconView : UserControl
         _guestLixManager = Ioc.Default.GetService<GuestLixManager>()!;
 
         // hide TroubleshootMenu in advanced menu
-        if (_guestLixManager!.GetTreatment("windows.app.device.troubleshooting-menu", true) == "control")
+        if (_guestLixManager!.GetTreatment(LixDefinition.LIX_DEVICE_TROUBLESHOOTING_MENU, true) == "control")
         {
             // Only the "control" treatment hides the menu. The default passed to GetTreatment is
             // used when no treatment applies.
@@ -41,8 +41,8 @@ public sealed partial class TrayIconView : UserControl
         }
 
         // Hide optional push notification toggling unless there's an experiment running
-        if (_guestLixManager!.GetTreatment("windows.app.guest.push-notification", false) == "control"
-        && _guestLixManager!.GetTreatment("windows.app.guest.relogin.push-notification", false) == "control")
+        if (_guestLixManager!.GetTreatment(LixDefinition.LIX_GUEST_PUSH_NOTIFICATION, false) == "control"
+        && _guestLixManager!.GetTreatment(LixDefinition.LIX_GUEST_RELOGIN_PUSH_NOTIFICATION, false) == "control")
         {
             // Hidden only when both experiments report "control". Either one running keeps the
             // toggle visible.

@@ -55,7 +55,7 @@ namespace SolroLin.Models
         /// </summary>
         public async Task GetLaunchState()
         {
-            string lixTreatmentValue = guestLixManager.GetTreatment("windows.app.device.auto-launch", true);
+            string lixTreatmentValue = guestLixManager.GetTreatment(LixDefinition.LIX_DEVICE_AUTO_LAUNCH, true);
 
             _startupState = await _startupTaskService.GetStartupTaskState();
             // If the state is Enabled or DisabledByUser, the checkbox just mirrors it and the

@@ -34,7 +34,7 @@ internal class PositiveActionService
     }
     public void RegisterPositiveAction(string url)
     {
-        string val = _authLixManager.GetTreatment("windows.app.member.rta-positive-threshold");
+        string val = _authLixManager.GetTreatment(LixDefinition.LIX_MEMBER_WINDOWS_RTA_POSITIVE_THRESHOLD);
         if (val == "control")
         {
             // If control do nothing
@@ -55,7 +55,7 @@ internal class PositiveActionService
     }
     public void InitialThreshold()
     {
-        string val = _authLixManager.GetTreatment("windows.app.member.rta-positive-threshold");
+        string val = _authLixManager.GetTreatment(LixDefinition.LIX_MEMBER_WINDOWS_RTA_POSITIVE_THRESHOLD);
         if (!string.IsNullOrEmpty(val) && val != "control")
         {
             // A treatment such as "x:10_3" sets 10 total visits and 3 unique URLs; any other shape

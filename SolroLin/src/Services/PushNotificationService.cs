@@ -111,7 +111,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 // treatment registers the token.
                 await _authLixManager.ForceSync();
 
-                string treatment = _authLixManager.GetTreatment("windows.app.member.push-notification");
+                string treatment = _authLixManager.GetTreatment(LixDefinition.LIX_MEMBER_PUSH_NOTIFICATION);
                 if (treatment == "enabled")
                 {
                     _ = _requestService.SendPostRequestAsync(pushRegistrationApiInputData, Constants.MEMBER_PUSH_REGISTRATION_API);
@@ -134,7 +134,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             if (hasActivated != true && guestPushNotificationCount < 1)
             {
                 // activation user
-                string treatment = _guestLixManager.GetTreatment("windows.app.guest.push-notification");
+                string treatment = _guestLixManager.GetTreatment(LixDefinition.LIX_GUEST_PUSH_NOTIFICATION);
                 if (treatment != "control")
                 {
                     // The payload was serialized before this assignment, so the value set here
@@ -186,7 +186,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             string pushDeRegistrationApiInputData = JsonSerializer.Serialize(pushRegistrationApiInput);
 
             await _authLixManager.ForceSync();
-            string treatment = _authLixManager.GetTreatment("windows.app.member.push-notification");
+            string treatment = _authLixManager.GetTreatment(LixDefinition.LIX_MEMBER_PUSH_NOTIFICATION);
             if (treatment == "enabled")
             {
                 _ = _requestService.SendPostRequestAsync(pushDeRegistrationApiInputData, Constants.MEMBER_PUSH_DEREGISTRATION_API);
@@ -211,7 +211,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 DeRegisterReason = deRegisterReason,
             };
             string guestDeRegisterData = JsonSerializer.Serialize(guestPushDeRegisterApiInput);
-            string treatment = _guestLixManager.GetTreatment("windows.app.guest.enable.push-deregister");
+            string treatment = _guestLixManager.GetTreatment(LixDefinition.LIX_GUEST_ENABLE_PUSH_DEREGISTER);
             if (treatment == "enabled")
             {
                 //The response from the API will be ignored
@@ -272,7 +272,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 return;
             }
 
-            string treatment = _guestLixManager.GetTreatment("windows.app.guest.push-notification");
+            string treatment = _guestLixManager.GetTreatment(LixDefinition.LIX_GUEST_PUSH_NOTIFICATION);
 
             if (treatment != "control")
             {
@@ -548,7 +548,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
 
     private int GetThresholdValueFromReLoginLixVariant()
     {
-        var lixResult = _guestLixManager.GetTreatment("windows.app.guest.relogin.push-notification");
+        var lixResult = _guestLixManager.GetTreatment(LixDefinition.LIX_GUEST_RELOGIN_PUSH_NOTIFICATION);
 
         // "enabled_pre" must be checked before "enabled", because it also begins with "enabled".
         // For example, "enabled_pre2" gives 2 and "enabled3" gives 3.
