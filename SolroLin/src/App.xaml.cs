@@ -264,7 +264,7 @@ namespace SolroLin
         {
             if (!AppNotificationManager.IsSupported())
             {
-                IngraphHelper.fireCounterIngraphMetric("windowsAppPushNotSupported");
+                IngraphHelper.fireCounterIngraphMetric(IngraphHelper.IngraphMetrics.PUSH_NOT_SUPPORTED);
                 return;
             }
             var notificationManager = AppNotificationManager.Default;
@@ -352,7 +352,7 @@ namespace SolroLin
         }
         private void ExceptionHandler(LogService logservice, string name, string message)
         {
-            IngraphHelper.fireCounterIngraphMetric("windowsAppFatalError");
+            IngraphHelper.fireCounterIngraphMetric(IngraphHelper.IngraphMetrics.FATAL_ERROR);
             logservice.WriteLog(name, message);
 
             var showPopUpOnCrash = true;

@@ -60,7 +60,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         {
             if (!PushNotificationManager.IsSupported())
             {
-                fireCounterIngraphMetric("windowsAppPushNotSupported");
+                fireCounterIngraphMetric(IngraphMetrics.PUSH_NOT_SUPPORTED);
                 return;
             }
             // The handler is attached before Register so that pushes delivered during registration
@@ -71,7 +71,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         }
         catch (COMException)
         {
-            fireCounterIngraphMetric("windowsAppPushRegistrationFailed");
+            fireCounterIngraphMetric(IngraphMetrics.PUSH_REGISTRATION_FAILED);
         }
     }
 
@@ -161,7 +161,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         }
         catch (Exception)
         {
-            fireCounterIngraphMetric("windowsAppPushRegistrationFailed");
+            fireCounterIngraphMetric(IngraphMetrics.PUSH_REGISTRATION_FAILED);
         }
     }
 
@@ -238,7 +238,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         }
         catch (Exception)
         {
-            fireCounterIngraphMetric("windowsAppPushReceivedProcessingFailed");
+            fireCounterIngraphMetric(IngraphMetrics.PUSH_PAYLOAD_PROCESSING_FAILED);
         }
     }
 
@@ -268,7 +268,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         {
             if (!"WINAPP_APPACTIVATION_PROMO".Equals(guestCampaignPayload))
             {
-                fireCounterIngraphMetric("windowsAppGuestPushCampaignMismatch");
+                fireCounterIngraphMetric(IngraphMetrics.GUEST_PUSH_CAMPAIGN_MISMATCH);
                 return;
             }
 
@@ -284,7 +284,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         {
             if (!"WINAPP_RELOGIN_PROMO".Equals(guestCampaignPayload))
             {
-                fireCounterIngraphMetric("windowsAppGuestPushCampaignMismatch");
+                fireCounterIngraphMetric(IngraphMetrics.GUEST_PUSH_CAMPAIGN_MISMATCH);
                 return;
             }
 
@@ -312,7 +312,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         // IMPORTANT: Do not replace with switch case for abovethreshold equals neg 1. We don't want to deregister for the control treatment.
         if (currentGuestPushNtfCount >= pushNotificationCountThreshold)
         {
-            fireCounterIngraphMetric("windowsAppGuestPushCountThresholdExceeded");
+            fireCounterIngraphMetric(IngraphMetrics.GUEST_PUSH_THRESHOLD_EXCEEDED);
             DeRegisterGuestPushTokens(GuestPushDeRegisterApiInput.DeRegisterGuestTokenReason.NOTIFICATIONS_REACH_THRESHOLD);
         }
     }
@@ -332,7 +332,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             string campaign = GetCampaignFromPushPayload(launchAttribute);
             if (Constants.GUEST_NOTIFICATIONS_TYPES.Contains(campaign))
             {
-                fireCounterIngraphMetric("windowsAppGuestPushReceivedWhenLoggedIn");
+                fireCounterIngraphMetric(IngraphMetrics.GUEST_PUSH_RECEIVED_LOGGED_IN);
                 // Won't update badge as this is a guest notification
                 // Set param to false, because updateBadge is false for these
                 ProcessLaunchAttributesForToast(launchAttribute, new AppNotificationBuilder(), false);
@@ -418,7 +418,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         }
         else
         {
-            fireCounterIngraphMetric("windowsAppPushRegistrationFailed");
+            fireCounterIngraphMetric(IngraphMetrics.PUSH_REGISTRATION_FAILED);
             return null;
         }
     }
