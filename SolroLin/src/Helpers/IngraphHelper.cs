@@ -42,7 +42,7 @@ namespace SolroLin.Helpers
         /// </summary>
         public static void fireCounterIngraphMetric(string metricsType)
         {
-            var json = String.Format("{{\"pageKey\": \"{0}\", \"metricsType\": \"{1}\"}}", "d_windows-app-api-home", metricsType);
+            var json = String.Format("{{\"pageKey\": \"{0}\", \"metricsType\": \"{1}\"}}", Constants.LI_PAGE_KEY, metricsType);
 
             // The send is not awaited, so failures are not observed here.
             _requestService.SendPostRequestAsync(json, Constants.LI_INGRAPH_COUNTER, true);
@@ -54,7 +54,7 @@ namespace SolroLin.Helpers
         public static void fireGaugeIngraphMetric(string metricsType, int metricsValue)
         {
             // metricsValue is written as a bare JSON number, e.g. 5 gives "metricsValue": 5.
-            var json = String.Format("{{\"pageKey\": \"{0}\", \"metricsType\": \"{1}\", \"metricsValue\": {2}}}", "d_windows-app-api-home", metricsType, metricsValue);
+            var json = String.Format("{{\"pageKey\": \"{0}\", \"metricsType\": \"{1}\", \"metricsValue\": {2}}}", Constants.LI_PAGE_KEY, metricsType, metricsValue);
 
             _requestService.SendPostRequestAsync(json, Constants.LI_INGRAPH_GAUGE, true);
         }

@@ -55,7 +55,7 @@ namespace SolroLin.Helpers
 
         public static void FireMessageActionEvent(string flockMessageUrn, string deliveryId, int memberId) 
         {
-            JsonNode messageActionEvent = TrackingPayloads.MessageActionEventPayload("d_windows-app-api-home", WindowHelper.UserAgent, flockMessageUrn, deliveryId, memberId);
+            JsonNode messageActionEvent = TrackingPayloads.MessageActionEventPayload(Constants.LI_PAGE_KEY, WindowHelper.UserAgent, flockMessageUrn, deliveryId, memberId);
             JsonObject json = new JsonObject
             {
                 ["eventBody"] = messageActionEvent,
@@ -67,7 +67,7 @@ namespace SolroLin.Helpers
 
         public static void FireMessageReceivedEvent(string flockMessageUrn, string deliveryId, int memberId)
         {
-            JsonNode messageActionEvent = TrackingPayloads.MessageReceivedEventPayload("d_windows-app-api-home", WindowHelper.UserAgent, flockMessageUrn, deliveryId, memberId);
+            JsonNode messageActionEvent = TrackingPayloads.MessageReceivedEventPayload(Constants.LI_PAGE_KEY, WindowHelper.UserAgent, flockMessageUrn, deliveryId, memberId);
             JsonObject json = new JsonObject
             {
                 ["eventBody"] = messageActionEvent,
@@ -79,7 +79,7 @@ namespace SolroLin.Helpers
 
         public static void FireAutoLaunchEvent(string autoLaunchState, string lixBucket)
         {
-            JsonNode appActivationEvent = TrackingPayloads.AppActivationEventPayload("d_windows-app-api-home", WindowHelper.UserAgent, "DOWNLOAD", autoLaunchState, lixBucket);
+            JsonNode appActivationEvent = TrackingPayloads.AppActivationEventPayload(Constants.LI_PAGE_KEY, WindowHelper.UserAgent, "DOWNLOAD", autoLaunchState, lixBucket);
             JsonObject json = new JsonObject
             {
                 ["eventBody"] = appActivationEvent,
@@ -91,7 +91,7 @@ namespace SolroLin.Helpers
 
         public static void FireAppActivateEvent(string state)
         {
-            JsonNode appActivationEvent = TrackingPayloads.AppActivationEventPayload("d_windows-app-api-home", WindowHelper.UserAgent, state, null, null);
+            JsonNode appActivationEvent = TrackingPayloads.AppActivationEventPayload(Constants.LI_PAGE_KEY, WindowHelper.UserAgent, state, null, null);
             JsonObject json = new JsonObject
             {
                 ["eventBody"] = appActivationEvent,
@@ -139,7 +139,7 @@ namespace SolroLin.Helpers
                 });
             }
 
-            JsonNode mobileApplicationErrorEvent = TrackingPayloads.MobileApplicationErrorEventPayload("d_windows-app-api-home", "@solrolin/windows-native-app/edge-webview2", timestamp, errorType, rawText, mobileApplicationLixTreatments);
+            JsonNode mobileApplicationErrorEvent = TrackingPayloads.MobileApplicationErrorEventPayload(Constants.LI_PAGE_KEY, Constants.USER_AGENT_SUFFIX, timestamp, errorType, rawText, mobileApplicationLixTreatments);
             JsonObject json = new JsonObject()
             {
                 ["eventBody"] = mobileApplicationErrorEvent,

@@ -35,7 +35,7 @@ namespace SolroLin.Helpers
             {
                 // The WebView2's user agent is captured when one exists, otherwise the app's
                 // default string is used. Tracking payloads use UserAgent later.
-                UserAgent = _webView2?.CoreWebView2?.Settings?.UserAgent ?? "@solrolin/windows-native-app/edge-webview2";
+                UserAgent = _webView2?.CoreWebView2?.Settings?.UserAgent ?? Constants.USER_AGENT_SUFFIX;
                 Microsoft.UI.Xaml.Window window = new MainWindow(startUri);
                 // The most recently created window becomes the active one. On failure null is
                 // returned and _activeWindow keeps its previous value.
@@ -75,6 +75,6 @@ namespace SolroLin.Helpers
 
         public WindowHelper() { }
 
-        public static string UserAgent { get; set; } = "@solrolin/windows-native-app/edge-webview2";
+        public static string UserAgent { get; set; } = Constants.USER_AGENT_SUFFIX;
     }
 }

@@ -65,7 +65,7 @@ public partial class RateTheAppPromptViewModel : ObservableObject
         }
 
         // Fire-and-forget so showing the prompt never waits on the impression event.
-        _ = Task.Run(() => _lego.SendWidgetImpressionEvent("d_windows-app-api-home", WindowHelper.UserAgent!, legoToken, "SHOW", true));
+        _ = Task.Run(() => _lego.SendWidgetImpressionEvent(Constants.LI_PAGE_KEY, WindowHelper.UserAgent!, legoToken, "SHOW", true));
 
         return true;
     }
@@ -128,8 +128,8 @@ public partial class RateTheAppPromptViewModel : ObservableObject
         string feedback = $"{{\"feedback\": {JsonSerializer.Serialize(FeedBackComments ?? "")}}}";
         // Both sends run in the background; failures are not observed and do not block closing the
         // dialog.
-        _ = Task.Run(() => _requestService.SendPostRequestAsync(feedback, $"https://www.solrolin.com/voyager/api/voyagerNotificationsDashRateTheAppFeedback", true));
-        _ = Task.Run(() => _lego.SendActionEvent("d_windows-app-api-home", WindowHelper.UserAgent!, legoToken, "PRIMARY_ACTION",true, 1, "send-feedback"));
+        _ = Task.Run(() => _requestService.SendPostRequestAsync(feedback, Lego.Constants.LEGO_APP_CONTEXT_FEEDBACK_API, true));
+        _ = Task.Run(() => _lego.SendActionEvent(Constants.LI_PAGE_KEY, WindowHelper.UserAgent!, legoToken, "PRIMARY_ACTION",true, 1, "send-feedback"));
     }
     /// <summary>
     /// isCompleted selects the variant sent after the user has finished rating.
@@ -141,7 +141,7 @@ public partial class RateTheAppPromptViewModel : ObservableObject
         {
             message = "love-it-completed-rating";
         }
-        _ = Task.Run(() => _lego.SendActionEvent("d_windows-app-api-home", WindowHelper.UserAgent!, legoToken, "PRIMARY_ACTION", true, 1, message));
+        _ = Task.Run(() => _lego.SendActionEvent(Constants.LI_PAGE_KEY, WindowHelper.UserAgent!, legoToken, "PRIMARY_ACTION", true, 1, message));
     }
 
     internal void SendDismissIt(bool isCompleted = false)
@@ -151,17 +151,17 @@ public partial class RateTheAppPromptViewModel : ObservableObject
         {
             message = "dismiss-it-completed-rating";
         }
-        _ = Task.Run(() => _lego.SendActionEvent("d_windows-app-api-home", WindowHelper.UserAgent!, legoToken, "DISMISS", true, 1, message));
+        _ = Task.Run(() => _lego.SendActionEvent(Constants.LI_PAGE_KEY, WindowHelper.UserAgent!, legoToken, "DISMISS", true, 1, message));
     }
 
     internal void SendHateIt()
     {
-        _ = Task.Run(() => _lego.SendActionEvent("d_windows-app-api-home", WindowHelper.UserAgent!, legoToken, "SECONDARY_ACTION", true, 1, "hate-it"));
+        _ = Task.Run(() => _lego.SendActionEvent(Constants.LI_PAGE_KEY, WindowHelper.UserAgent!, legoToken, "SECONDARY_ACTION", true, 1, "hate-it"));
     }
 
     internal void SendError()
     {
-        _ = Task.Run(() => _lego.SendActionEvent("d_windows-app-api-home", WindowHelper.UserAgent!, legoToken, "SKIP", true, 1, "error"));
+        _ = Task.Run(() => _lego.SendActionEvent(Constants.LI_PAGE_KEY, WindowHelper.UserAgent!, legoToken, "SKIP", true, 1, "error"));
     }
 
 }
