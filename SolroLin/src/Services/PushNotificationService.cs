@@ -131,7 +131,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             // A guest who has never activated is registered only before their first guest push. A
             // guest who has activated before may receive up to 3 pushes, further capped by the
             // relogin treatment.
-            if (hasActivated != true && guestPushNotificationCount < 1)
+            if (hasActivated != true && guestPushNotificationCount < Constants.GUEST_ACTIVATION_PUSH_COUNT_THRESHOLD)
             {
                 // activation user
                 string treatment = _guestLixManager.GetTreatment(LixDefinition.LIX_GUEST_PUSH_NOTIFICATION);
@@ -260,13 +260,13 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         var guestPushNotificationCount = GetGuestPushNotificationCount();
 
         XDocument xmlDoc = XDocument.Parse(payloadString);
-        string launchAttribute = xmlDoc.Root.Attribute("launch").Value;
+        string launchAttribute = xmlDoc.Root.Attribute(Constants.LAUNCH).Value;
         var guestCampaignPayload = GetCampaignFromPushPayload(launchAttribute);
 
         // Act on different campaign payload types
         if (hasActivated != true) //an activation user
         {
-            if (!"WINAPP_APPACTIVATION_PROMO".Equals(guestCampaignPayload))
+            if (!Constants.WINAPP_APPACTIVATION_PROMO.Equals(guestCampaignPayload))
             {
                 fireCounterIngraphMetric(IngraphMetrics.GUEST_PUSH_CAMPAIGN_MISMATCH);
                 return;
@@ -277,12 +277,12 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             if (treatment != "control")
             {
                 // An activation guest is allowed exactly one toast.
-                ProcessGuestNotification(guestPushNotificationCount, 1, xmlDoc, launchAttribute);
+                ProcessGuestNotification(guestPushNotificationCount, Constants.GUEST_ACTIVATION_PUSH_COUNT_THRESHOLD, xmlDoc, launchAttribute);
             }
         }
         else //logged out user
         {
-            if (!"WINAPP_RELOGIN_PROMO".Equals(guestCampaignPayload))
+            if (!Constants.WINAPP_RELOGIN_PROMO.Equals(guestCampaignPayload))
             {
                 fireCounterIngraphMetric(IngraphMetrics.GUEST_PUSH_CAMPAIGN_MISMATCH);
                 return;
@@ -323,7 +323,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         string payloadString = Encoding.UTF8.GetString(payloadBytes.ToArray());
         XDocument xmlDoc = XDocument.Parse(payloadString);
         // A member push may come without a launch attribute; the checks below then skip it.
-        string launchAttribute = xmlDoc.Root.Attribute("launch")?.Value;
+        string launchAttribute = xmlDoc.Root.Attribute(Constants.LAUNCH)?.Value;
 
 
         // Do not clear badge or trigger toast for Guest Pushes if member users are signed in (These are only used for logged out Guests)
@@ -340,11 +340,11 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
             }
         }
 
-        if (xmlDoc.Root.Name == "badge")
+        if (xmlDoc.Root.Name == Constants.BADGE)
         {
             // The "value" attribute is required on badge payloads; if it is missing, the resulting
             // exception is caught upstream.
-            string badgeString = xmlDoc.Root.Attribute("value").Value;
+            string badgeString = xmlDoc.Root.Attribute(Constants.XML_VALUE_ATTR).Value;
             UpdateBadge(badgeString);
 
             if (!string.IsNullOrEmpty(launchAttribute))
@@ -352,7 +352,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 ProcessLaunchAttributesForBadge(launchAttribute);
             }
         }
-        else if (xmlDoc.Root.Name == "toast")
+        else if (xmlDoc.Root.Name == Constants.TOAST)
         {
             DisplayToastNotification(xmlDoc, launchAttribute);
         }
@@ -370,19 +370,19 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         // The first two text elements become the title and the body. If either one is blank, no
         // toast is shown, although the launch processing above has already updated the badge and
         // fired tracking.
-        string? toastPrimaryText = xmlDoc.Descendants("text").FirstOrDefault()?.Value;
-        string? toastSubText = xmlDoc.Descendants("text").Skip(1).FirstOrDefault()?.Value;
-        XElement? toastImageElement = xmlDoc.Descendants("image").FirstOrDefault();
+        string? toastPrimaryText = xmlDoc.Descendants(Constants.TEXT).FirstOrDefault()?.Value;
+        string? toastSubText = xmlDoc.Descendants(Constants.TEXT).Skip(1).FirstOrDefault()?.Value;
+        XElement? toastImageElement = xmlDoc.Descendants(Constants.IMAGE).FirstOrDefault();
         if (string.IsNullOrWhiteSpace(toastPrimaryText) || string.IsNullOrWhiteSpace(toastSubText))
         {
             return;
         }
 
-        appNotificationBuilder.AddArgument("action", "ToastClick").AddText(toastPrimaryText).AddText(toastSubText);
+        appNotificationBuilder.AddArgument(Constants.APP_NOTIFICATION_ACTION_ATTR, Constants.APP_NOTIFICATION_TOASTCLICK).AddText(toastPrimaryText).AddText(toastSubText);
 
         if (toastImageElement != null)
         {
-            XAttribute? srcAttr = toastImageElement.Attribute("src");
+            XAttribute? srcAttr = toastImageElement.Attribute(Constants.SRC_ATTR);
             if (srcAttr != null && Uri.TryCreate(srcAttr.Value, UriKind.Absolute, out Uri? uri))
             {
 
@@ -445,14 +445,14 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         if (!string.IsNullOrWhiteSpace(flockMessageUrn))
         {
             FireMessageReceivedEvent(flockMessageUrn);
-            appNotificationBuilder.AddArgument("flockMessageUrn", flockMessageUrn);
+            appNotificationBuilder.AddArgument(Constants.NOTIFICATION_FLOCK_ID_KEY, flockMessageUrn);
         }
 
         string uri = launchParameters.GetProperty("uri").GetString();
         string formattedUri = FormatAndValidateUri(uri);
         if (!string.IsNullOrWhiteSpace(formattedUri))
         {
-            appNotificationBuilder.AddArgument("uri", formattedUri);
+            appNotificationBuilder.AddArgument(Constants.NOTIFICATION_URI_KEY, formattedUri);
         }
     }
     private void ProcessLaunchAttributesForBadge(string launchAttribute)
@@ -480,7 +480,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
                 int badgeNumber = int.Parse(badgeString);
                 XmlDocument badgeXml = Windows.UI.Notifications.BadgeUpdateManager.GetTemplateContent(Windows.UI.Notifications.BadgeTemplateType.BadgeNumber);
                 XmlElement badgeElement = (XmlElement)badgeXml.SelectSingleNode("/badge");
-                badgeElement.SetAttribute("value", badgeNumber.ToString());
+                badgeElement.SetAttribute(Constants.XML_VALUE_ATTR, badgeNumber.ToString());
                 Windows.UI.Notifications.BadgeNotification badge = new Windows.UI.Notifications.BadgeNotification(badgeXml);
                 _badgeUpdater?.Update(badge);
             }
@@ -520,7 +520,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         JsonElement launchParameters = jsonDocument.RootElement;
 
         // Attempt to get the value of the "nt" property
-        if (launchParameters.TryGetProperty("nt", out JsonElement ntElement))
+        if (launchParameters.TryGetProperty(Constants.PUSH_NOTIFICATION_TYPE_FIELD, out JsonElement ntElement))
         {
             var ntValue = ntElement.GetString();
             return ntValue;

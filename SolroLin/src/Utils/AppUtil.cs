@@ -79,7 +79,7 @@ public class AppUtil
     public static bool SendToast(string notificationText)
     {
         var builder = new AppNotificationBuilder()
-                        .AddArgument("action", "ToastClick")
+                        .AddArgument(Constants.APP_NOTIFICATION_ACTION_ATTR, Constants.APP_NOTIFICATION_TOASTCLICK)
                         .AddText(notificationText);
         var notification = builder.BuildNotification();
         AppNotificationManager.Default.Show(notification);
