@@ -44,7 +44,7 @@ internal class CookieService
     {
         try
         {
-            var cookieList = await _liWebView2.CoreWebView2.CookieManager.GetCookiesAsync("https://www.solrolin.com");
+            var cookieList = await _liWebView2.CoreWebView2.CookieManager.GetCookiesAsync(Constants.LI_DOMAIN);
             Cookies = cookieList;
         }
         catch(NullReferenceException)
@@ -56,13 +56,13 @@ internal class CookieService
     {
         // Adds the ccookie marker only when the user is signed out (no li_at or an empty one) and
         // it is not already present.
-        var liCookie = Cookies?.FirstOrDefault(c => c.Name == "li_at");
-        var cCookie = Cookies?.FirstOrDefault(c => c.Name == "ccookie");
+        var liCookie = Cookies?.FirstOrDefault(c => c.Name == Constants.LI_AT);
+        var cCookie = Cookies?.FirstOrDefault(c => c.Name == Constants.CCOOKIE);
         if (liCookie == null || string.IsNullOrWhiteSpace(liCookie.Value))
         {
             if (cCookie == null)
             {
-                var ccookieObj = _liWebView2.CoreWebView2.CookieManager.CreateCookie("ccookie", "windows-app", "www.solrolin.com", "/");
+                var ccookieObj = _liWebView2.CoreWebView2.CookieManager.CreateCookie(Constants.CCOOKIE, "windows-app", "www.solrolin.com", "/");
                 _liWebView2.CoreWebView2.CookieManager.AddOrUpdateCookie(ccookieObj);
             }
         }
@@ -86,7 +86,7 @@ internal class CookieService
     }
     public static string GetLangCookie()
     {
-        var langCookieValue = Cookies?.FirstOrDefault(c => c.Name == "lang" && c.Domain == ".solrolin.com")?.Value;
+        var langCookieValue = Cookies?.FirstOrDefault(c => c.Name == Constants.LI_LANG && c.Domain == ".solrolin.com")?.Value;
         // Takes everything after "lang=" and upper-cases the last two characters, e.g.
         // "v=2&lang=fr-fr" gives "fr-FR". With no cookie it uses "en-us", giving "en-US".
         var locale = langCookieValue?[(langCookieValue.IndexOf("lang=") + 5)..] ?? "en-us";
@@ -96,7 +96,7 @@ internal class CookieService
     {
         // Uses the domain-wide form ".solrolin.com" so GetLangCookie, which filters on that domain,
         // can read it back.
-        var langCookie = _liWebView2.CoreWebView2.CookieManager.CreateCookie("lang", $"v=2&lang={deviceLocale}", ".solrolin.com", "/");
+        var langCookie = _liWebView2.CoreWebView2.CookieManager.CreateCookie(Constants.LI_LANG, $"v=2&lang={deviceLocale}", ".solrolin.com", "/");
         _liWebView2.CoreWebView2.CookieManager.AddOrUpdateCookie(langCookie);
 
     }

@@ -54,14 +54,14 @@ public class LoginService
                     _ = Logout();
                 }
                 // 2FA Successful Login
-                if (url.Contains(@"https://www.solrolin.com/checkpoint/lg/otp-submit"))
+                if (url.Contains(Constants.LI_DOMAIN + "/checkpoint/lg/otp-submit"))
                 {
                     _ = SetLoginStatusFromCookie();
                 }
             }
             // Normal Login Flow - POST Request and url as login-submit
             if ((args.Request.Method.Equals("POST")) &&
-                           (url.Contains(@"https://www.solrolin.com/uas/login-submit")))
+                           (url.Contains(Constants.LI_DOMAIN + "/uas/login-submit")))
             {
                 _ = SetLoginStatusFromCookie();
             }
@@ -69,7 +69,7 @@ public class LoginService
         // Cookie Logout Flow
         if (args.Response.StatusCode == 401 &&
             args.Request.Method.Equals("POST") &&
-            url.Contains(@"https://www.solrolin.com/realtime/realtimeFrontendClientConnectivityTracking"))
+            url.Contains(Constants.LI_DOMAIN + "/realtime/realtimeFrontendClientConnectivityTracking"))
         {
             _ = Logout();
         }
@@ -79,7 +79,7 @@ public class LoginService
     {
         // Refreshes the cookies first; if the WebView is gone, the previous list is used.
         await CookieService.GetCookies();
-        var cookie = CookieService.Cookies.FirstOrDefault(c => c.Name == "li_at");
+        var cookie = CookieService.Cookies.FirstOrDefault(c => c.Name == Constants.LI_AT);
 
         var langCookieValue = CookieService.Cookies.FirstOrDefault(c => c.Name == "lang");
         if (cookie == null || string.IsNullOrWhiteSpace(cookie.Value))
@@ -97,7 +97,7 @@ public class LoginService
     {
         var cookies = new Dictionary<string, string>
         {
-           { "li_at", li_cookie }
+           { Constants.LI_AT, li_cookie }
         };
         var key = await _requestService.SendGetRequestAsync(Constants.LI_UAS, null, cookies);
         // Non-numeric text, and values outside the int range, read as member id 0.
