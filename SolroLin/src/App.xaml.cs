@@ -205,14 +205,14 @@ namespace SolroLin
         {
             //https://learn.microsoft.com/en-us/windows/win32/api/winuser/ns-winuser-power_data_block
             //https://learn.microsoft.com/en-us/windows/win32/api/winnt/ne-winnt-power_monitor_req
-            if (powerState[1] == 7)
+            if (powerState[1] == (uint)PowerNotificationService.PowerStatusConstants.PBT_APMRESUMESUSPEND)
             {
                 HandlePushTokenRegisterationForPowerNotification(
                     LoginService.IsLoggedIn,
                     true);
                 return;
             }
-            if (powerState[1] == 4)
+            if (powerState[1] == (uint)PowerNotificationService.PowerStatusConstants.PBT_APMSUSPEND)
             {
                 HandlePushTokenRegisterationForPowerNotification(
                     LoginService.IsLoggedIn,
