@@ -85,7 +85,7 @@ namespace SolroLin
                         .BuildServiceProvider()
                 );
 
-            var ingraphService = new IngraphHelper();
+            new IngraphHelper();
             // Hooks the three crash sources as early as possible, so failures during launch are
             // also logged.
             OnException();

@@ -33,10 +33,8 @@ namespace SolroLin
             {
                 // Each Tag must equal a page class name in SolroLin.Pages, because Type.GetType
                 // resolves it by that full name.
-                var pageTag = (string)selectedItem.Tag;
-                var pageType = "SolroLin.Pages." + pageTag;
-                Type _pageType = Type.GetType(pageType);
-                developerDialogFrame.Navigate(_pageType);
+                var pageType = Type.GetType("SolroLin.Pages." + (string)selectedItem.Tag);
+                developerDialogFrame.Navigate(pageType);
             }
         }
     }

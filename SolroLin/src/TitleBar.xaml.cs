@@ -36,7 +36,7 @@ namespace SolroLin
 
             if(IsDeveloperSettingsEnabled)
             {
-                DeveloperGeneralViewModel developerlixManager = Ioc.Default.GetService<DeveloperGeneralViewModel>();
+                Ioc.Default.GetService<DeveloperGeneralViewModel>();
             }
         }
 

@@ -103,10 +103,9 @@ public sealed partial class RateTheAppPrompt : ContentDialog
     /// </summary>
     private async Task RequestRateAndReviewAppAsync()
     {
-        var callGetForCurrentView = WindowHelper._activeWindow;
         // A desktop app has no CoreWindow, so the StoreContext needs this window handle to parent
         // the rating prompt.
-        var hwnd = WindowNative.GetWindowHandle(callGetForCurrentView);
+        var hwnd = WindowNative.GetWindowHandle(WindowHelper._activeWindow);
 
         try
         {

@@ -67,10 +67,10 @@ namespace SolroLin.Helpers
 
         public static void FireMessageReceivedEvent(string flockMessageUrn, string deliveryId, int memberId)
         {
-            JsonNode messageActionEvent = TrackingPayloads.MessageReceivedEventPayload(Constants.LI_PAGE_KEY, WindowHelper.UserAgent, flockMessageUrn, deliveryId, memberId);
+            JsonNode messageReceivedEvent = TrackingPayloads.MessageReceivedEventPayload(Constants.LI_PAGE_KEY, WindowHelper.UserAgent, flockMessageUrn, deliveryId, memberId);
             JsonObject json = new JsonObject
             {
-                ["eventBody"] = messageActionEvent,
+                ["eventBody"] = messageReceivedEvent,
                 ["eventInfo"] = EventInfo.getEventInfo(MessageEventType.MessageReceivedEvent.ToString())
             };
 

@@ -11,7 +11,6 @@ using ShareLib.Utils;
 using System.Runtime.InteropServices;
 using SolroLin.Helpers;
 using Windows.ApplicationModel.DataTransfer;
-using ShareLib.Services;
 using System.Diagnostics;
 
 namespace SolroLin.Models

@@ -28,8 +28,7 @@ internal class CookieService
     private static IReadOnlyList<CoreWebView2Cookie> _cookies;
     public static CookieService Create(WebView2 webView2)
     {
-        CookieService cookieService = new(webView2);
-        return cookieService;
+        return new(webView2);
     }
 
     private CookieService(WebView2 webView2)
@@ -44,8 +43,7 @@ internal class CookieService
     {
         try
         {
-            var cookieList = await _liWebView2.CoreWebView2.CookieManager.GetCookiesAsync(Constants.LI_DOMAIN);
-            Cookies = cookieList;
+            Cookies = await _liWebView2.CoreWebView2.CookieManager.GetCookiesAsync(Constants.LI_DOMAIN);
         }
         catch(NullReferenceException)
         {
@@ -145,7 +143,7 @@ internal class CookieService
             // The WebView2 cookies are rebuilt as System.Net cookies keeping name, value and
             // domain only. Errors are swallowed because this runs unobserved in the background.
             var cookies = new System.Net.CookieContainer();
-            var dummyRequestService = new RequestService();
+            var requestService = new RequestService();
             foreach (var c in _cookies)
             {
                 var cookie = new System.Net.Cookie(c.Name, c.Value)
@@ -154,7 +152,7 @@ internal class CookieService
                 };
                 cookies.Add(cookie);
             }
-            dummyRequestService.SyncCookieFromWebView2(cookies);
+            requestService.SyncCookieFromWebView2(cookies);
         }
         catch(Exception)
         {

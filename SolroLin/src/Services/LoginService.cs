@@ -80,8 +80,6 @@ public class LoginService
         // Refreshes the cookies first; if the WebView is gone, the previous list is used.
         await CookieService.GetCookies();
         var cookie = CookieService.Cookies.FirstOrDefault(c => c.Name == Constants.LI_AT);
-
-        var langCookieValue = CookieService.Cookies.FirstOrDefault(c => c.Name == "lang");
         if (cookie == null || string.IsNullOrWhiteSpace(cookie.Value))
         {
             IsLoggedIn = false;

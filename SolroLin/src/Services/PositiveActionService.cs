@@ -130,7 +130,6 @@ internal class PositiveActionService
         Uri uri = new Uri(url);
 
         // Rebuild the URL with the scheme, host, and path, but excluding the query parameters
-        string baseUrl = uri.GetLeftPart(UriPartial.Path);
-        return baseUrl;
+        return uri.GetLeftPart(UriPartial.Path);
     }
 }

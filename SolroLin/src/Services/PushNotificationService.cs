@@ -413,8 +413,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         var createChannelResult = await PushNotificationManager.Default.CreateChannelAsync(remoteId);
         if (createChannelResult.Status == PushNotificationChannelStatus.CompletedSuccess)
         {
-            PushNotificationChannel pushNotificationChannel = createChannelResult.Channel;
-            return pushNotificationChannel;
+            return createChannelResult.Channel;
         }
         else
         {
@@ -522,8 +521,7 @@ internal class PushNotificationService : Interfaces.IPushNotificationService
         // Attempt to get the value of the "nt" property
         if (launchParameters.TryGetProperty(Constants.PUSH_NOTIFICATION_TYPE_FIELD, out JsonElement ntElement))
         {
-            var ntValue = ntElement.GetString();
-            return ntValue;
+            return ntElement.GetString();
         }
 
         // Return null if no nt value is found

@@ -56,7 +56,6 @@ internal class StartupTaskService : IStartupTaskService
 
     public async Task<StartupTaskState> EnableStartupTask()
     {
-        StartupTaskState newState = await _startupTask.RequestEnableAsync();
-        return newState;
+        return await _startupTask.RequestEnableAsync();
     }
 }

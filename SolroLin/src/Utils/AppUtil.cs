@@ -102,7 +102,7 @@ public class AppUtil
     {
         try
         {
-            IDictionary<string, string> traces = new Dictionary<string, string>();
+            IDictionary<string, string> resources = new Dictionary<string, string>();
             var resourceMap = ResourceManager.Current.MainResourceMap.GetSubtree(fileName);
             // View-independent context resolves values with the current application language.
             var resourceContext = ResourceContext.GetForViewIndependentUse();
@@ -113,10 +113,10 @@ public class AppUtil
                 // Entries without a string value are skipped.
                 if (value != null)
                 {
-                    traces.Add(resourceKey.Key, value);
+                    resources.Add(resourceKey.Key, value);
                 }
             }
-            return traces;
+            return resources;
         }
         catch(Exception)
         {

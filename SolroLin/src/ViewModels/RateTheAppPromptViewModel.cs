@@ -55,10 +55,9 @@ public partial class RateTheAppPromptViewModel : ObservableObject
     {
         // An empty token means no prompt is to be shown, so the caller gets false and no
         // impression is sent.
-        var legoTokenResult = await _lego.GetRateTheAppContext();
         // Stored in a static field so every event sent afterwards, from any instance, carries the
         // same token.
-        legoToken = legoTokenResult;
+        legoToken = await _lego.GetRateTheAppContext();
         if (string.IsNullOrEmpty(legoToken))
         {
             return false;
