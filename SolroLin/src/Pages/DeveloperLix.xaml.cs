@@ -2,33 +2,6 @@ namespace SolroLin.Pages {
     
 
     /// <summary>
-    /// DeveloperGeneral
-    /// </summary>
-    public sealed partial class DeveloperGeneral : global::Microsoft.UI.Xaml.Controls.Page
-    {
-        private SolroLin.ViewModels.DeveloperGeneralViewModel _developerGeneralViewModel;
-
-        public DeveloperGeneral()
-        {
-            this.InitializeComponent();
-            // The null-forgiving operator assumes the view model is registered in the default
-            // container.
-            _developerGeneralViewModel = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<SolroLin.ViewModels.DeveloperGeneralViewModel>()!;
-        }
-
-        internal void OnDeveloperModeToggled(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
-        {
-            // Receives the switch's new IsOn state, which the two-way binding also writes back to
-            // IsDeveloperOn.
-            _developerGeneralViewModel.ToggleDeveloperMode(((Microsoft.UI.Xaml.Controls.ToggleSwitch)sender).IsOn);
-        }
-    };
-}
-
-namespace SolroLin.Pages {
-    
-
-    /// <summary>
     /// DeveloperLix
     /// </summary>
     public sealed partial class DeveloperLix : global::Microsoft.UI.Xaml.Controls.Page
@@ -45,9 +18,9 @@ namespace SolroLin.Pages {
             // that is gone is not kept or reloaded.
             System.EventHandler<bool> onGuestModeChanged = (sender, isGuestMode) =>
             {
-                this.myDataGrid.ItemsSource = null;
+                this.LixTreatmentsGrid.ItemsSource = null;
                 _developerLixViewModel.UpdateTreatments();
-                this.myDataGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
+                this.LixTreatmentsGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
             };
             this.Loaded += (sender, e) => SolroLin.ViewModels.DeveloperLixViewModel.IsGuestModeChanged += onGuestModeChanged;
             this.Unloaded += (sender, e) => SolroLin.ViewModels.DeveloperLixViewModel.IsGuestModeChanged -= onGuestModeChanged;
@@ -56,9 +29,9 @@ namespace SolroLin.Pages {
 
         public void ResetButton_Click()
         {
-            this.myDataGrid.ItemsSource = null;
+            this.LixTreatmentsGrid.ItemsSource = null;
             _developerLixViewModel.ResetButton_Click();
-            this.myDataGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
+            this.LixTreatmentsGrid.ItemsSource = _developerLixViewModel.DeveloperLixTreatmentsList;
         }
         public void SaveButton_Click()
         {
